@@ -1,0 +1,27 @@
+using Uno.UI.DataBinding;
+
+namespace CodeNames.Uno.Droid
+{
+	internal static class MetadataBuilder_573
+	{
+		internal static IBindableType Build()
+		{
+			return Build(null);
+		}
+
+		internal static IBindableType Build(BindableType parent)
+		{
+			var bindableType = parent ?? new BindableType(4, typeof(global::Windows.UI.Xaml.Documents.PlaceContentLinkProvider));
+
+			MetadataBuilder_564.Build(bindableType);
+			if (parent is null)
+			{
+				bindableType.AddActivator(CreateInstance);
+			}
+
+			return bindableType;
+		}
+
+		static object CreateInstance() => new global::Windows.UI.Xaml.Documents.PlaceContentLinkProvider();
+	}
+}

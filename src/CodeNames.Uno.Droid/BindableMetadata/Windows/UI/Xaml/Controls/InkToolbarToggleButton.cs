@@ -1,0 +1,48 @@
+using System.Runtime.CompilerServices;
+using Windows.UI.Xaml;
+namespace CodeNames.Uno.Droid
+{
+	#pragma warning disable 114 // . hides inherited member .
+	#pragma warning disable 108 // new keyword hiding
+	#pragma warning disable 162 // Unreachable code
+	#pragma warning disable 219 // Unused variables
+	#pragma warning disable 649 // Unused field
+	#pragma warning disable 414 // Unused field
+	#pragma warning disable 1591 // Missing docs
+
+	internal static class MetadataBuilder_362
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+			=> Build(null);
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var type = parent ?? new global::Uno.UI.DataBinding.BindableType(
+				bindableTypeIndex: 343, // CodeNames.Uno.Bindable.<Windows-UI-Xaml-Controls-InkToolbarToggleButton_MetadataBuilder>.CreateMetadataProvider.Found.#0,
+				type: typeof (global::Windows.UI.Xaml.Controls.InkToolbarToggleButton)//#userType
+				);
+
+			global::CodeNames.Uno.Droid.MetadataBuilder_318.Build(type); // Windows.UI.Xaml.Controls.Primitives.AppBarToggleButton
+
+			if(parent == null)
+			{
+				type.AddActivator(CreateInstance);
+			}
+
+			type.AddProperty(
+				name: "ToggleKind",
+				type: typeof (global::Windows.UI.Xaml.Controls.InkToolbarToggle),
+				getter: GetToggleKind);
+
+			return type;
+		}
+
+		
+		
+		static private object CreateInstance()
+			=> new global::Windows.UI.Xaml.Controls.InkToolbarToggleButton();
+
+		static private object GetToggleKind(object instance, DependencyPropertyValuePrecedences? precedence)
+			=> ((global::Windows.UI.Xaml.Controls.InkToolbarToggleButton)instance).ToggleKind;
+	}
+}

@@ -1,0 +1,53 @@
+using System;
+using System.Runtime.CompilerServices;
+using Windows.UI.Xaml;
+namespace CodeNames.Uno.Droid
+{
+	#pragma warning disable 114 // . hides inherited member .
+	#pragma warning disable 108 // new keyword hiding
+	#pragma warning disable 162 // Unreachable code
+	#pragma warning disable 219 // Unused variables
+	#pragma warning disable 649 // Unused field
+	#pragma warning disable 414 // Unused field
+	#pragma warning disable 1591 // Missing docs
+
+	internal static class MetadataBuilder_358
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+			=> Build(null);
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var type = parent ?? new global::Uno.UI.DataBinding.BindableType(
+				bindableTypeIndex: 343, // CodeNames.Uno.Bindable.<Windows-UI-Xaml-Controls-RadioButton_MetadataBuilder>.CreateMetadataProvider.Found.#0,
+				type: typeof (global::Windows.UI.Xaml.Controls.RadioButton)//#userType
+				);
+
+			global::CodeNames.Uno.Droid.MetadataBuilder_303.Build(type); // Windows.UI.Xaml.Controls.Primitives.ToggleButton
+
+			if(parent == null)
+			{
+				type.AddActivator(CreateInstance);
+			}
+
+			type.AddProperty(
+				name: "GroupName",
+				type: typeof (global::System.String),
+				getter: GetGroupName,
+				setter: SetGroupName);
+
+			return type;
+		}
+
+		
+		
+		static private object CreateInstance()
+			=> new global::Windows.UI.Xaml.Controls.RadioButton();
+
+		static private object GetGroupName(object instance, DependencyPropertyValuePrecedences? precedence)
+			=> instance.GetValue(global::Windows.UI.Xaml.Controls.RadioButton.GroupNameProperty, precedence);
+
+		static private void SetGroupName(object instance, object value, DependencyPropertyValuePrecedences? precedence)
+			=> instance.SetValue(global::Windows.UI.Xaml.Controls.RadioButton.GroupNameProperty, value, precedence);
+	}
+}

@@ -1,0 +1,71 @@
+#pragma warning disable 114
+#pragma warning disable 108
+
+namespace CodeNames.Uno.Droid
+{
+	internal static class MetadataBuilder_442
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+			=> Build(parent: null);
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var type = parent ?? new global::Uno.UI.DataBinding.BindableType(
+				typeIndex: 6,
+				type: typeof(global::Windows.UI.Xaml.Controls.TimePickedEventArgs)
+			);
+
+			if(parent == null)
+			{
+				type.AddActivator(() => CreateInstance());
+			}
+
+			type.AddProperty(
+				"NewTime",
+				typeof(global::System.TimeSpan),
+				get: (instance, precedence) => ((global::Windows.UI.Xaml.Controls.TimePickedEventArgs)instance).NewTime,
+				set: null
+			);
+
+			type.AddProperty(
+				"OldTime",
+				typeof(global::System.TimeSpan),
+				get: (instance, precedence) => ((global::Windows.UI.Xaml.Controls.TimePickedEventArgs)instance).OldTime,
+				set: null
+			);
+
+			type.AddProperty(
+				"Dispatcher",
+				typeof(global::Windows.UI.Core.CoreDispatcher),
+				get: (instance, precedence) => ((global::Windows.UI.Xaml.Controls.TimePickedEventArgs)instance).Dispatcher,
+				set: null
+			);
+
+			type.AddProperty(
+				"IsStoreInitialized",
+				typeof(global::System.Boolean),
+				get: (instance, precedence) => ((global::Windows.UI.Xaml.Controls.TimePickedEventArgs)instance).IsStoreInitialized,
+				set: null
+			);
+
+			type.AddProperty(
+				"DataContext",
+				typeof(global::System.Object),
+				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePickedEventArgs.DataContextProperty, precedence),
+				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePickedEventArgs.DataContextProperty, value, precedence)
+			);
+
+			type.AddProperty(
+				"TemplatedParent",
+				typeof(global::Windows.UI.Xaml.DependencyObject),
+				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePickedEventArgs.TemplatedParentProperty, precedence),
+				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePickedEventArgs.TemplatedParentProperty, value, precedence)
+			);
+
+			return type;
+		}
+
+		static private object CreateInstance()
+			=> new global::Windows.UI.Xaml.Controls.TimePickedEventArgs();
+	}
+}

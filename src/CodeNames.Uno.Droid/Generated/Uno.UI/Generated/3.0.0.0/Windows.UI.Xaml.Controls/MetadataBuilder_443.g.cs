@@ -1,0 +1,87 @@
+#pragma warning disable 114
+#pragma warning disable 108
+
+namespace CodeNames.Uno.Droid
+{
+	internal static class MetadataBuilder_443
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+			=> Build(parent: null);
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var type = parent ?? new global::Uno.UI.DataBinding.BindableType(
+				typeIndex: 338,
+				type: typeof(global::Windows.UI.Xaml.Controls.TimePicker)
+			);
+
+			CodeNames.Uno.Droid.MetadataBuilder_026.Build(type);
+
+			if(parent == null)
+			{
+				type.AddActivator(() => CreateInstance());
+			}
+
+			type.AddProperty(
+				"Time",
+				typeof(global::System.TimeSpan),
+				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.TimeProperty, precedence),
+				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.TimeProperty, value, precedence)
+			);
+
+			type.AddProperty(
+				"MinuteIncrement",
+				typeof(global::System.Int32),
+				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.MinuteIncrementProperty, precedence),
+				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.MinuteIncrementProperty, value, precedence)
+			);
+
+			type.AddProperty(
+				"FlyoutPlacement",
+				typeof(global::Windows.UI.Xaml.Controls.Primitives.FlyoutPlacementMode),
+				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.FlyoutPlacementProperty, precedence),
+				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.FlyoutPlacementProperty, value, precedence)
+			);
+
+			type.AddProperty(
+				"ClockIdentifier",
+				typeof(global::System.String),
+				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.ClockIdentifierProperty, precedence),
+				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.ClockIdentifierProperty, value, precedence)
+			);
+
+			type.AddProperty(
+				"Header",
+				typeof(global::System.Object),
+				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.HeaderProperty, precedence),
+				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.HeaderProperty, value, precedence)
+			);
+
+			type.AddProperty(
+				"HeaderTemplate",
+				typeof(global::Windows.UI.Xaml.DataTemplate),
+				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.HeaderTemplateProperty, precedence),
+				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.HeaderTemplateProperty, value, precedence)
+			);
+
+			type.AddProperty(
+				"LightDismissOverlayMode",
+				typeof(global::Windows.UI.Xaml.Controls.LightDismissOverlayMode),
+				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.LightDismissOverlayModeProperty, precedence),
+				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.LightDismissOverlayModeProperty, value, precedence)
+			);
+
+			type.AddProperty(
+				"SelectedTime",
+				typeof(global::System.Nullable<global::System.TimeSpan>),
+				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.SelectedTimeProperty, precedence),
+				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.SelectedTimeProperty, value, precedence)
+			);
+
+			return type;
+		}
+
+		static private object CreateInstance()
+			=> new global::Windows.UI.Xaml.Controls.TimePicker();
+	}
+}

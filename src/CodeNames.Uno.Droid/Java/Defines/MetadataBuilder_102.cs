@@ -1,0 +1,22 @@
+namespace CodeNames.Uno.Droid
+{
+	internal static class MetadataBuilder_102
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build() => Build(default(global::Uno.UI.DataBinding.BindableType));
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var builder = parent ?? new global::Uno.UI.DataBinding.BindableType(
+				6,
+				typeof(global::Microsoft.Toolkit.Uwp.UI.Converters.EmptyStringToObjectConverter)
+			);
+			MetadataBuilder_099.Build(builder);
+			if (parent == null)
+			{
+				builder.AddActivator(CreateInstance);
+			}
+			return builder;
+
+			object CreateInstance() => new global::Microsoft.Toolkit.Uwp.UI.Converters.EmptyStringToObjectConverter();
+		}
+	}
+}

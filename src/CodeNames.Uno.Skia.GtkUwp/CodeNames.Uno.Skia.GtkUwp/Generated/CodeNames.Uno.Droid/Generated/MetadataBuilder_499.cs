@@ -1,0 +1,76 @@
+#pragma warning disable 105
+using System;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Media;
+using Uno.UI.DataBinding;
+#pragma warning restore 105
+
+namespace CodeNames.Uno.Droid
+{
+	/// <summary>
+	/// Represents metadata for the Windows.UI.Xaml.Controls.Maps.MapCustomExperience type.
+	/// </summary>
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Uno.UI.Tasks.BindableMetadataGenerator", "1.0.0.0")]
+	internal static class MetadataBuilder_499
+	{
+		/// <summary>
+		/// Registers all the available metadata information for the Windows.UI.Xaml.Controls.Maps.MapCustomExperience type.
+		/// </summary>
+		internal static global::Uno.UI.DataBinding.IBindableType Build() => Build(null);
+
+		/// <summary>
+		/// Registers all the available metadata information for the Windows.UI.Xaml.Controls.Maps.MapCustomExperience type.
+		/// </summary>
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var me = parent ?? new global::Uno.UI.DataBinding.BindableType(
+				typeId: 4,
+				originalType: typeof(global::Windows.UI.Xaml.Controls.Maps.MapCustomExperience)
+			);
+			if (parent == null)
+			{
+				me.AddActivator(CreateInstance);
+			}
+			me.AddProperty(
+				name: "Dispatcher",
+				type: typeof(global::Windows.UI.Core.CoreDispatcher),
+				getter: GetDispatcher
+			);
+			me.AddProperty(
+				name: "IsStoreInitialized",
+				type: typeof(global::System.Boolean),
+				getter: GetIsStoreInitialized
+			);
+			me.AddProperty(
+				name: "DataContext",
+				type: typeof(object),
+				getter: GetDataContext,
+				setter: SetDataContext
+			);
+			me.AddProperty(
+				name: "TemplatedParent",
+				type: typeof(global::Windows.UI.Xaml.DependencyObject),
+				getter: GetTemplatedParent,
+				setter: SetTemplatedParent
+			);
+			return me;
+		}
+
+		private static object CreateInstance() =>
+			new global::Windows.UI.Xaml.Controls.Maps.MapCustomExperience();
+		private static object GetDispatcher(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
+			((global::Windows.UI.Xaml.Controls.Maps.MapCustomExperience)instance).Dispatcher;
+		private static object GetIsStoreInitialized(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
+			((global::Windows.UI.Xaml.Controls.Maps.MapCustomExperience)instance).IsStoreInitialized;
+		private static object GetDataContext(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
+			((global::Windows.UI.Xaml.Controls.Maps.MapCustomExperience)instance).GetValue(Windows.UI.Xaml.Controls.Maps.MapCustomExperience.DataContextProperty, precedence);
+		private static void SetDataContext(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
+			((global::Windows.UI.Xaml.Controls.Maps.MapCustomExperience)instance).SetValue(Windows.UI.Xaml.Controls.Maps.MapCustomExperience.DataContextProperty, value, precedence);
+		private static object GetTemplatedParent(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
+			((global::Windows.UI.Xaml.Controls.Maps.MapCustomExperience)instance).GetValue(Windows.UI.Xaml.Controls.Maps.MapCustomExperience.TemplatedParentProperty, precedence);
+		private static void SetTemplatedParent(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence) =>
+			((global::Windows.UI.Xaml.Controls.Maps.MapCustomExperience)instance).SetValue(Windows.UI.Xaml.Controls.Maps.MapCustomExperience.TemplatedParentProperty, value, precedence);
+	}
+}

@@ -1,0 +1,37 @@
+namespace CodeNames.Uno.Droid
+{
+	internal static class MetadataBuilder_403
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(null);
+		}
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+					var metadata = parent ?? new global::Uno.UI.DataBinding.BindableType(302, typeof(global::Windows.UI.Xaml.Controls.PathIcon));
+
+			MetadataBuilder_309.Build(metadata);
+
+			if (parent == null)
+			{
+				metadata.AddActivator(CreateInstance);
+			}
+			metadata.AddProperty("Data", typeof(global::Windows.UI.Xaml.Media.Geometry), GetData, SetData);
+
+			return metadata;
+		}
+
+		private static object CreateInstance()
+		{
+			return new global::Windows.UI.Xaml.Controls.PathIcon();
+		}
+
+
+		       private static object GetData(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		        => ((global::Windows.UI.Xaml.Controls.PathIcon)instance).GetValue(Windows.UI.Xaml.Controls.PathIcon.DataProperty, precedence);
+
+		       private static void SetData(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
+		        => ((global::Windows.UI.Xaml.Controls.PathIcon)instance).SetValue(Windows.UI.Xaml.Controls.PathIcon.DataProperty, value, precedence);
+	}
+}

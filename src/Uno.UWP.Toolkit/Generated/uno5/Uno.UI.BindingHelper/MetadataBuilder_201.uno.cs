@@ -1,0 +1,60 @@
+using Uno.UI;
+using Uno.UI.DataBinding;
+using Uno.UI.Xaml;
+using _View = CodeNames.Uno.Droid.Resource.Layout;
+using _Views = CodeNames.Uno.Droid.Resource.Id;
+using _Drawables = CodeNames.Uno.Droid.Resource.Drawable;
+using _Strings = CodeNames.Uno.Droid.Resource.String;
+using Windows.UI.Xaml;
+using SampleControl.Presentation;
+using Uno.UI.Converters;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Markup;
+using System;
+
+namespace CodeNames.Uno.Droid
+{
+	internal static class MetadataBuilder_201
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(parent: null);
+		}
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(4, typeof (Windows.UI.Xaml.TriggerAction));
+
+			if(parent == null)
+			{
+				bindableType.AddActivator(CreateInstance);
+			}
+
+			bindableType.AddProperty("Dispatcher", typeof (Windows.UI.Core.CoreDispatcher),
+				(instance, precedence) => ((Windows.UI.Xaml.TriggerAction)instance).Dispatcher
+			);
+
+			bindableType.AddProperty("IsStoreInitialized", typeof (System.Boolean),
+				(instance, precedence) => ((Windows.UI.Xaml.TriggerAction)instance).IsStoreInitialized
+			);
+
+			bindableType.AddProperty("DataContext", typeof (object),
+				(instance, precedence) => Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, Windows.UI.Xaml.TriggerAction.DataContextProperty, precedence),
+				(instance, value, precedence) => Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, Windows.UI.Xaml.TriggerAction.DataContextProperty, value, precedence)
+			);
+
+			bindableType.AddProperty("TemplatedParent", typeof (Windows.UI.Xaml.DependencyObject),
+				(instance, precedence) => Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, Windows.UI.Xaml.TriggerAction.TemplatedParentProperty, precedence),
+				(instance, value, precedence) => Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, Windows.UI.Xaml.TriggerAction.TemplatedParentProperty, value, precedence)
+			);
+
+			return bindableType;
+		}
+
+		static object CreateInstance()
+		{
+			return new Windows.UI.Xaml.TriggerAction();
+		}
+	}
+}

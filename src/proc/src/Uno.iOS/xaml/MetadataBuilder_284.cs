@@ -1,0 +1,15 @@
+using Windows.UI.Xaml;
+namespace CodeNames.Uno.Droid
+{
+	internal static class MetadataBuilder_284
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build() => Build(parent: null);
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var registration = parent ?? new global::Uno.UI.DataBinding.BindableType(6, typeof(global::Windows.UI.Xaml.Automation.Peers.RichTextBlockOverflowAutomationPeer));
+			MetadataBuilder_066
+				.Build(registration);
+			return registration;
+		}
+	}
+}
