@@ -1,4 +1,3 @@
-using Uno.Extensions;
 using Windows.UI.Xaml.Data;
 using Uno.UI.DataBinding;
 using Uno.UI;

@@ -1,7 +1,6 @@
 #pragma warning disable 108
 namespace CodeNames.Uno.Droid
 {
-	using Android.Runtime;
 	using Android.Views;
 	using Microsoft.Extensions.Logging;
 

@@ -13,7 +13,6 @@ using Windows.UI.Xaml.Shapes;
 using Windows.Storage;
 using Windows.UI.Xaml.Documents;
 using Uno.UI.DataBinding;
-using Uno.Extensions;
 namespace CodeNames.Uno.Droid
 {
 	internal static class MetadataBuilder_026

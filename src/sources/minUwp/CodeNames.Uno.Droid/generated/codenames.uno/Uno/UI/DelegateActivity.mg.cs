@@ -15,7 +15,7 @@ namespace CodeNames.Uno.Droid
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var type = parent ?? new global::Uno.UI.DataBinding.BindableType(
-				cacheIndex: 90,
+				typeIndex: 90,
 				type: typeof(global::Uno.UI.BaseActivity)
 			);
 
@@ -95,7 +95,7 @@ namespace CodeNames.Uno.Droid
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var type = parent ?? new global::Uno.UI.DataBinding.BindableType(
-				cacheIndex: 90,
+				typeIndex: 90,
 				type: typeof(global::Uno.UI.DelegateActivity)
 			);
 

@@ -1,0 +1,6 @@
+namespace CodeNames.Uno.Droid
+{
+	public class MainActivity : global::Windows.UI.Xaml.ApplicationActivity
+	{
+	}
+}

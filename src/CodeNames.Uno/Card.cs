@@ -1,0 +1,6 @@
+namespace CodeNames.Uno
+{
+	public class Card
+	{
+	}
+}

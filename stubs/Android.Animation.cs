@@ -1,0 +1,8 @@
+// Stand-in for Xamarin.Android (Android.Animation): the types and members that the builders call, written from their calls.
+using Windows.UI.Xaml;
+
+namespace Android.Animation
+{
+	public partial class LayoutTransition { }
+	public partial class StateListAnimator { }
+}

@@ -1,0 +1,10 @@
+// Stand-in for Xamarin.Android (Android.Graphics): the types and members that the builders call, written from their calls.
+using Windows.UI.Xaml;
+
+namespace Android.Graphics
+{
+	public partial class Bitmap { }
+	public struct Color { }
+	public partial class Matrix { }
+	public partial class Rect { }
+}

@@ -1,0 +1,11 @@
+// Stand-in for Xamarin.Android (Android.Views.Animations): the types and members that the builders call, written from their calls.
+using Windows.UI.Xaml;
+
+namespace Android.Views.Animations
+{
+	public partial class Animation
+	{
+		public interface IAnimationListener { }
+	}
+	public partial class LayoutAnimationController { }
+}

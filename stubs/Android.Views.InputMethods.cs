@@ -1,0 +1,7 @@
+// Stand-in for Xamarin.Android (Android.Views.InputMethods): the types and members that the builders call, written from their calls.
+using Windows.UI.Xaml;
+
+namespace Android.Views.InputMethods
+{
+	public enum ImeAction { }
+}

@@ -1,0 +1,9 @@
+// Stand-in for Xamarin.Android (Java.Lang): the types and members that the builders call, written from their calls.
+using Windows.UI.Xaml;
+
+namespace Java.Lang
+{
+	public partial class ClassLoader { }
+	public interface ICharSequence { }
+	public partial class Object { }
+}

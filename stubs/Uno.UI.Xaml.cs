@@ -1,0 +1,7 @@
+// Stand-in for Uno.UI (Uno.UI.Xaml): the types and members that the builders call, written from their calls.
+using Windows.UI.Xaml;
+
+namespace Uno.UI.Xaml
+{
+	public enum RoutedEventFlag { }
+}

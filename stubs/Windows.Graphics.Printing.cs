@@ -1,0 +1,7 @@
+// Stand-in for Uno.UI (Windows.Graphics.Printing): the types and members that the builders call, written from their calls.
+using Windows.UI.Xaml;
+
+namespace Windows.Graphics.Printing
+{
+	public interface IPrintDocumentSource { }
+}

@@ -1,0 +1,8 @@
+// Stand-in for Uno.UI (Windows.System): the types and members that the builders call, written from their calls.
+using Windows.UI.Xaml;
+
+namespace Windows.System
+{
+	public enum VirtualKey { }
+	public enum VirtualKeyModifiers { }
+}

@@ -1,0 +1,9 @@
+// Stand-in for Uno.UI (Windows.UI.Composition): the types and members that the builders call, written from their calls.
+using Windows.UI.Xaml;
+
+namespace Windows.UI.Composition
+{
+	public partial class CompositionBrush { }
+	public partial class CompositionLight { }
+	public partial class DropShadow { }
+}

@@ -1,0 +1,8 @@
+// Stand-in for Uno.UI (Windows.UI.Core): the types and members that the builders call, written from their calls.
+using Windows.UI.Xaml;
+
+namespace Windows.UI.Core
+{
+	public enum CoreCursorType { }
+	public partial class CoreDispatcher { }
+}

@@ -1,0 +1,10 @@
+// Stand-in for Uno.UI (Windows.UI.Input.Inking): the types and members that the builders call, written from their calls.
+using Windows.UI.Xaml;
+
+namespace Windows.UI.Input.Inking
+{
+	public partial class InkDrawingAttributes { }
+	public partial class InkPresenter { }
+	public partial class InkPresenterProtractor { }
+	public partial class InkPresenterRuler { }
+}
