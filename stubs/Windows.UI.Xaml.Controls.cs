@@ -533,7 +533,7 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly DependencyProperty IsExtensionGlyphShownProperty = new("IsExtensionGlyphShown", typeof(global::System.Boolean));
 		public global::Windows.UI.Xaml.Controls.InkToolbarTool ToolKind { get; }
 	}
-	public partial class ItemsPanelTemplate : global::Windows.UI.Xaml.DependencyObject { }
+	public partial class ItemsPanelTemplate : global::Windows.UI.Xaml.FrameworkTemplate { }
 	public partial class ItemsPickedEventArgs : global::Windows.UI.Xaml.DependencyObject
 	{
 		public global::System.Collections.Generic.IList<object> AddedItems { get; }

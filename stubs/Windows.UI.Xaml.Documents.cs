@@ -12,7 +12,7 @@ namespace Windows.UI.Xaml.Documents
 		public static readonly DependencyProperty MarginProperty = new("Margin", typeof(global::Windows.UI.Xaml.Thickness));
 		public static readonly DependencyProperty TextAlignmentProperty = new("TextAlignment", typeof(global::Windows.UI.Xaml.TextAlignment));
 	}
-	public partial class BlockCollection : global::Windows.UI.Xaml.DependencyObject { }
+	public partial class BlockCollection : global::Windows.UI.Xaml.DependencyObjectCollection { }
 	public partial class Bold : global::Windows.UI.Xaml.Documents.Span { }
 	public partial class ContactContentLinkProvider : global::Windows.UI.Xaml.Documents.ContentLinkProvider { }
 	public partial class ContentLink : global::Windows.UI.Xaml.Documents.Inline
@@ -71,7 +71,7 @@ namespace Windows.UI.Xaml.Documents
 		public static readonly DependencyProperty XYFocusUpProperty = new("XYFocusUp", typeof(global::Windows.UI.Xaml.DependencyObject));
 	}
 	public partial class Inline : global::Windows.UI.Xaml.Documents.TextElement { }
-	public partial class InlineCollection : global::Windows.UI.Xaml.DependencyObject { }
+	public partial class InlineCollection : global::Windows.UI.Xaml.DependencyObjectCollection { }
 	public partial class InlineUIContainer : global::Windows.UI.Xaml.Documents.Inline
 	{
 		public global::Windows.UI.Xaml.UIElement Child { get; set; }

@@ -85,7 +85,7 @@ namespace Windows.UI.Xaml.Media.Animation
 		public static readonly DependencyProperty TemplatedParentProperty = new("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject));
 		public static readonly DependencyProperty ValueProperty = new("Value", typeof(object));
 	}
-	public partial class DoubleKeyFrameCollection : global::Windows.UI.Xaml.DependencyObject { }
+	public partial class DoubleKeyFrameCollection : global::Windows.UI.Xaml.DependencyObjectCollection { }
 	public partial class DragItemThemeAnimation : global::Windows.UI.Xaml.Media.Animation.Timeline
 	{
 		public static readonly DependencyProperty TargetNameProperty = new("TargetName", typeof(global::System.String));
@@ -194,7 +194,7 @@ namespace Windows.UI.Xaml.Media.Animation
 		public static readonly DependencyProperty SpeedRatioProperty = new("SpeedRatio", typeof(double));
 		public static readonly DependencyProperty TemplatedParentProperty = new("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject));
 	}
-	public partial class TimelineCollection : global::Windows.UI.Xaml.DependencyObject { }
+	public partial class TimelineCollection : global::Windows.UI.Xaml.DependencyObjectCollection { }
 	public partial class Transition : global::Windows.UI.Xaml.DependencyObject
 	{
 		public static readonly DependencyProperty DataContextProperty = new("DataContext", typeof(object));

@@ -31,7 +31,16 @@ namespace Windows.UI.Xaml.Media
 		public static readonly DependencyProperty Point3Property = new("Point3", typeof(global::Windows.Foundation.Point));
 	}
 	public partial class BitmapCache : global::Windows.UI.Xaml.Media.CacheMode { }
-	public partial class Brush { }
+	public partial class Brush : global::Windows.UI.Xaml.DependencyObject
+	{
+		public static readonly DependencyProperty DataContextProperty = new("DataContext", typeof(object));
+		public global::Windows.UI.Core.CoreDispatcher Dispatcher { get; }
+		public global::System.Boolean IsStoreInitialized { get; }
+		public static readonly DependencyProperty OpacityProperty = new("Opacity", typeof(global::System.Double));
+		public static readonly DependencyProperty RelativeTransformProperty = new("RelativeTransform", typeof(global::Windows.UI.Xaml.Media.Transform));
+		public static readonly DependencyProperty TemplatedParentProperty = new("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject));
+		public static readonly DependencyProperty TransformProperty = new("Transform", typeof(global::Windows.UI.Xaml.Media.Transform));
+	}
 	public partial class CacheMode : global::Windows.UI.Xaml.DependencyObject
 	{
 		public static readonly DependencyProperty DataContextProperty = new("DataContext", typeof(global::System.Object));
@@ -51,7 +60,15 @@ namespace Windows.UI.Xaml.Media
 		public global::System.Boolean IsStoreInitialized { get; }
 		public static readonly DependencyProperty TemplatedParentProperty = new("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject));
 	}
-	public partial class Geometry { }
+	public partial class Geometry : global::Windows.UI.Xaml.DependencyObject
+	{
+		public global::Windows.Foundation.Rect Bounds { get; }
+		public static readonly DependencyProperty DataContextProperty = new("DataContext", typeof(object));
+		public global::Windows.UI.Core.CoreDispatcher Dispatcher { get; }
+		public global::System.Boolean IsStoreInitialized { get; }
+		public static readonly DependencyProperty TemplatedParentProperty = new("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject));
+		public static readonly DependencyProperty TransformProperty = new("Transform", typeof(global::Windows.UI.Xaml.Media.Transform));
+	}
 	public partial class GradientStopCollection { }
 	public partial class ImageSource : global::Windows.UI.Xaml.DependencyObject
 	{
@@ -63,7 +80,7 @@ namespace Windows.UI.Xaml.Media
 		public global::System.Boolean UseTargetSize { get; set; }
 		public delegate void ImageLoaderHandler();
 	}
-	public partial class LineGeometry : global::Windows.UI.Xaml.DependencyObject
+	public partial class LineGeometry : global::Windows.UI.Xaml.Media.Geometry
 	{
 		public static readonly DependencyProperty EndPointProperty = new("EndPoint", typeof(global::Windows.Foundation.Point));
 		public static readonly DependencyProperty StartPointProperty = new("StartPoint", typeof(global::Windows.Foundation.Point));
@@ -72,7 +89,7 @@ namespace Windows.UI.Xaml.Media
 	{
 		public static readonly DependencyProperty PointProperty = new("Point", typeof(global::Windows.Foundation.Point));
 	}
-	public partial class LinearGradientBrush : global::Windows.UI.Xaml.DependencyObject
+	public partial class LinearGradientBrush : global::Windows.UI.Xaml.Media.Brush
 	{
 		public static readonly DependencyProperty EndPointProperty = new("EndPoint", typeof(global::Windows.Foundation.Point));
 		public static readonly DependencyProperty GradientStopsProperty = new("GradientStops", typeof(global::Windows.UI.Xaml.Media.GradientStopCollection));
@@ -99,8 +116,8 @@ namespace Windows.UI.Xaml.Media
 		public static readonly DependencyProperty StartPointProperty = new("StartPoint", typeof(global::Windows.Foundation.Point));
 		public static readonly DependencyProperty TemplatedParentProperty = new("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject));
 	}
-	public partial class PathFigureCollection : global::Windows.UI.Xaml.DependencyObject { }
-	public partial class PathGeometry : global::Windows.UI.Xaml.DependencyObject
+	public partial class PathFigureCollection : global::Windows.UI.Xaml.DependencyObjectCollection { }
+	public partial class PathGeometry : global::Windows.UI.Xaml.Media.Geometry
 	{
 		public static readonly DependencyProperty FiguresProperty = new("Figures", typeof(global::Windows.UI.Xaml.Media.PathFigureCollection));
 		public static readonly DependencyProperty FillRuleProperty = new("FillRule", typeof(global::Windows.UI.Xaml.Media.FillRule));
@@ -112,7 +129,7 @@ namespace Windows.UI.Xaml.Media
 		public global::System.Boolean IsStoreInitialized { get; }
 		public static readonly DependencyProperty TemplatedParentProperty = new("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject));
 	}
-	public partial class PathSegmentCollection : global::Windows.UI.Xaml.DependencyObject { }
+	public partial class PathSegmentCollection : global::Windows.UI.Xaml.DependencyObjectCollection { }
 	public enum PenLineCap { }
 	public enum PenLineJoin { }
 	public partial class PointCollection { }
@@ -138,7 +155,7 @@ namespace Windows.UI.Xaml.Media
 		public static readonly DependencyProperty CenterXProperty = new("CenterX", typeof(double));
 		public static readonly DependencyProperty CenterYProperty = new("CenterY", typeof(double));
 	}
-	public partial class SolidColorBrush : global::Windows.UI.Xaml.DependencyObject
+	public partial class SolidColorBrush : global::Windows.UI.Xaml.Media.Brush
 	{
 		public static readonly DependencyProperty ColorProperty = new("Color", typeof(global::Windows.UI.Color));
 	}
@@ -147,7 +164,7 @@ namespace Windows.UI.Xaml.Media
 	public enum Stretch { }
 	public enum StyleSimulations { }
 	public enum SweepDirection { }
-	public partial class TileBrush : global::Windows.UI.Xaml.DependencyObject
+	public partial class TileBrush : global::Windows.UI.Xaml.Media.Brush
 	{
 		public static readonly DependencyProperty AlignmentXProperty = new("AlignmentX", typeof(global::Windows.UI.Xaml.Media.AlignmentX));
 		public static readonly DependencyProperty AlignmentYProperty = new("AlignmentY", typeof(global::Windows.UI.Xaml.Media.AlignmentY));
@@ -176,7 +193,7 @@ namespace Windows.UI.Xaml.Media
 		public static readonly DependencyProperty XProperty = new("X", typeof(double));
 		public static readonly DependencyProperty YProperty = new("Y", typeof(double));
 	}
-	public partial class XamlCompositionBrushBase : global::Windows.UI.Xaml.DependencyObject
+	public partial class XamlCompositionBrushBase : global::Windows.UI.Xaml.Media.Brush
 	{
 		public global::Windows.UI.Composition.CompositionBrush CompositionBrush { get; set; }
 		public static readonly DependencyProperty FallbackColorProperty = new("FallbackColor", typeof(global::Windows.UI.Color));

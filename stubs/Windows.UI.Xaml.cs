@@ -14,7 +14,13 @@ namespace Windows.UI.Xaml
 	public partial class BrushTransition { }
 	public struct CornerRadius { }
 	public partial class DataTemplate { }
-	public partial class DependencyObjectCollection { }
+	public partial class DependencyObjectCollection : global::Windows.UI.Xaml.DependencyObject
+	{
+		public static readonly DependencyProperty DataContextProperty = new("DataContext", typeof(object));
+		public global::Windows.UI.Core.CoreDispatcher Dispatcher { get; }
+		public global::System.Boolean IsStoreInitialized { get; }
+		public static readonly DependencyProperty TemplatedParentProperty = new("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject));
+	}
 	public struct Duration { }
 	public enum ElementHighContrastAdjustment { }
 	public enum ElementSoundMode { }
@@ -23,7 +29,7 @@ namespace Windows.UI.Xaml
 		public global::System.Func<global::Android.Views.View> ContentBuilder { get; set; }
 	}
 	public enum ElementTheme { }
-	public partial class EventTrigger : global::Windows.UI.Xaml.DependencyObject
+	public partial class EventTrigger : global::Windows.UI.Xaml.TriggerBase
 	{
 		public global::Windows.UI.Xaml.TriggerActionCollection Actions { get; }
 		public global::Windows.UI.Xaml.RoutedEvent RoutedEvent { get; set; }
@@ -67,6 +73,13 @@ namespace Windows.UI.Xaml
 		public static readonly DependencyProperty VerticalAlignmentProperty = new("VerticalAlignment", typeof(global::Windows.UI.Xaml.VerticalAlignment));
 		public static readonly DependencyProperty WidthProperty = new("Width", typeof(global::System.Double));
 	}
+	public partial class FrameworkTemplate : global::Windows.UI.Xaml.DependencyObject
+	{
+		public static readonly DependencyProperty DataContextProperty = new("DataContext", typeof(object));
+		public global::Windows.UI.Core.CoreDispatcher Dispatcher { get; }
+		public global::System.Boolean IsStoreInitialized { get; }
+		public static readonly DependencyProperty TemplatedParentProperty = new("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject));
+	}
 	public struct GridLength { }
 	public enum HorizontalAlignment { }
 	public interface IFrameworkElement { }
@@ -98,15 +111,21 @@ namespace Windows.UI.Xaml
 		public global::System.Boolean IsStoreInitialized { get; }
 		public static readonly DependencyProperty TemplatedParentProperty = new("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject));
 	}
-	public partial class SetterBaseCollection : global::Windows.UI.Xaml.DependencyObject
+	public partial class SetterBaseCollection : global::Windows.UI.Xaml.DependencyObjectCollection
 	{
 		public global::System.Boolean IsSealed { get; }
 	}
-	public partial class StateTrigger : global::Windows.UI.Xaml.DependencyObject
+	public partial class StateTrigger : global::Windows.UI.Xaml.StateTriggerBase
 	{
 		public static readonly DependencyProperty IsActiveProperty = new("IsActive", typeof(global::System.Boolean));
 	}
-	public partial class StateTriggerBase { }
+	public partial class StateTriggerBase : global::Windows.UI.Xaml.DependencyObject
+	{
+		public static readonly DependencyProperty DataContextProperty = new("DataContext", typeof(object));
+		public global::Windows.UI.Core.CoreDispatcher Dispatcher { get; }
+		public global::System.Boolean IsStoreInitialized { get; }
+		public static readonly DependencyProperty TemplatedParentProperty = new("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject));
+	}
 	public partial class Style : global::Windows.UI.Xaml.DependencyObject
 	{
 		public global::Windows.UI.Xaml.Style BasedOn { get; set; }
@@ -133,6 +152,13 @@ namespace Windows.UI.Xaml
 		public static readonly DependencyProperty TemplatedParentProperty = new("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject));
 	}
 	public partial class TriggerActionCollection { }
+	public partial class TriggerBase : global::Windows.UI.Xaml.DependencyObject
+	{
+		public static readonly DependencyProperty DataContextProperty = new("DataContext", typeof(object));
+		public global::Windows.UI.Core.CoreDispatcher Dispatcher { get; }
+		public global::System.Boolean IsStoreInitialized { get; }
+		public static readonly DependencyProperty TemplatedParentProperty = new("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject));
+	}
 	public partial class TriggerCollection { }
 	public partial class UIElement : global::Uno.UI.Controls.BindableView
 	{

@@ -23,7 +23,7 @@ namespace CodeNames.Uno.Droid.Tests
 			Assert.NotEmpty(builders);
 			Assert.All(builders, builder =>
 			{
-				var built = (IBindableType)builder.GetMethod("Build", BindingFlags.Static | BindingFlags.NonPublic, Type.EmptyTypes).Invoke(null, null);
+				var built = (IBindableType)builder.GetMethod("Build", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes).Invoke(null, null);
 				Assert.Same(built.Type, _provider.GetBindableTypeByType(built.Type)?.Type);
 			});
 		}

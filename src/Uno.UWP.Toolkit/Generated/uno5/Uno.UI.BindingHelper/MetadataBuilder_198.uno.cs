@@ -6,8 +6,6 @@ using _Views = CodeNames.Uno.Droid.Resource.Id;
 using _Drawables = CodeNames.Uno.Droid.Resource.Drawable;
 using _Strings = CodeNames.Uno.Droid.Resource.String;
 using Windows.UI.Xaml;
-using SampleControl.Presentation;
-using Uno.UI.Converters;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Data;
 using Windows.UI.Xaml.Markup;

@@ -10,7 +10,7 @@ namespace CodeNames.Uno.Droid
 
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
-			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(typeIndex: 14, clrType: typeof(global::Windows.UI.Xaml.Media.AcrylicBrush));
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(typeIndex: 14, type: typeof(global::Windows.UI.Xaml.Media.AcrylicBrush));
 			MetadataBuilder_583.Build(bindableType);
 			if(parent == null)
 			{
@@ -84,7 +84,7 @@ namespace CodeNames.Uno.Droid
 
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
-			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(typeIndex: 4, clrType: typeof(global::Windows.UI.Xaml.Media.PathSegment));
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(typeIndex: 4, type: typeof(global::Windows.UI.Xaml.Media.PathSegment));
 			if(parent == null)
 			{
 				bindableType.AddActivator(CreateInstance);
@@ -137,7 +137,7 @@ namespace CodeNames.Uno.Droid
 
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
-			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(typeIndex: 9, clrType: typeof(global::Windows.UI.Xaml.Media.ArcSegment));
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(typeIndex: 9, type: typeof(global::Windows.UI.Xaml.Media.ArcSegment));
 			MetadataBuilder_585.Build(bindableType);
 			if(parent == null)
 			{
@@ -211,7 +211,7 @@ namespace CodeNames.Uno.Droid
 
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
-			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(typeIndex: 7, clrType: typeof(global::Windows.UI.Xaml.Media.BezierSegment));
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(typeIndex: 7, type: typeof(global::Windows.UI.Xaml.Media.BezierSegment));
 			MetadataBuilder_585.Build(bindableType);
 			if(parent == null)
 			{
@@ -265,7 +265,7 @@ namespace CodeNames.Uno.Droid
 
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
-			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(typeIndex: 4, clrType: typeof(global::Windows.UI.Xaml.Media.CacheMode));
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(typeIndex: 4, type: typeof(global::Windows.UI.Xaml.Media.CacheMode));
 			if(parent == null)
 			{
 				bindableType.AddActivator(CreateInstance);
@@ -318,7 +318,7 @@ namespace CodeNames.Uno.Droid
 
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
-			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(typeIndex: 4, clrType: typeof(global::Windows.UI.Xaml.Media.BitmapCache));
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(typeIndex: 4, type: typeof(global::Windows.UI.Xaml.Media.BitmapCache));
 			MetadataBuilder_588.Build(bindableType);
 			if(parent == null)
 			{
@@ -341,7 +341,7 @@ namespace CodeNames.Uno.Droid
 
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
-			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(typeIndex: 5, clrType: typeof(global::Windows.UI.Xaml.Media.GeneralTransform));
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(typeIndex: 5, type: typeof(global::Windows.UI.Xaml.Media.GeneralTransform));
 			bindableType.AddProperty("Inverse", typeof(global::Windows.UI.Xaml.Media.GeneralTransform), GetInverse, null);
 			bindableType.AddProperty("Dispatcher", typeof(global::Windows.UI.Core.CoreDispatcher), GetDispatcher, null);
 			bindableType.AddProperty("IsStoreInitialized", typeof(global::System.Boolean), GetIsStoreInitialized, null);
@@ -390,7 +390,7 @@ namespace CodeNames.Uno.Droid
 
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
-			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(typeIndex: 5, clrType: typeof(global::Windows.UI.Xaml.Media.Transform));
+			var bindableType = parent ?? new global::Uno.UI.DataBinding.BindableType(typeIndex: 5, type: typeof(global::Windows.UI.Xaml.Media.Transform));
 			MetadataBuilder_591.Build(bindableType);
 			return bindableType;
 		}
