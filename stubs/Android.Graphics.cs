@@ -6,5 +6,7 @@ namespace Android.Graphics
 	public partial class Bitmap { }
 	public struct Color { }
 	public partial class Matrix { }
+	public enum PaintFlags { }
 	public partial class Rect { }
+	public partial class Typeface { }
 }

@@ -4,5 +4,6 @@ using Windows.UI.Xaml;
 namespace Android.OS
 {
 	public interface IBinder { }
+	public partial class LocaleList { }
 	public partial class Looper { }
 }

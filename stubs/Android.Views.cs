@@ -165,7 +165,7 @@ namespace Android.Views
 		public float PivotY { get; set; }
 		public global::Android.Views.PointerIcon PointerIcon { get; set; }
 		public bool Pressed { get; set; }
-		public global::Windows.UI.Xaml.ResourceDictionary Resources { get; set; }
+		public global::Android.Content.Res.Resources Resources { get; }
 		public bool RevealOnFocusHint { get; set; }
 		public int Right { get; set; }
 		public global::Android.Views.View RootView { get; }

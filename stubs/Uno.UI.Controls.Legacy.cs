@@ -3,7 +3,7 @@ using Windows.UI.Xaml;
 
 namespace Uno.UI.Controls.Legacy
 {
-	public partial class HorizontalGridView : global::Windows.UI.Xaml.DependencyObject
+	public partial class HorizontalGridView : global::Uno.UI.Controls.Legacy.TwoWayGridView
 	{
 		public double ActualHeight { get; }
 		public double ActualWidth { get; }
@@ -43,7 +43,7 @@ namespace Uno.UI.Controls.Legacy
 		public static readonly DependencyProperty VisibilityProperty = new("Visibility", typeof(global::Windows.UI.Xaml.Visibility));
 		public static readonly DependencyProperty WidthProperty = new("Width", typeof(double));
 	}
-	public partial class HorizontalListView : global::Windows.UI.Xaml.DependencyObject
+	public partial class HorizontalListView : global::Uno.UI.Controls.Legacy.TwoWayView
 	{
 		public double ActualHeight { get; }
 		public double ActualWidth { get; }
@@ -87,7 +87,7 @@ namespace Uno.UI.Controls.Legacy
 		public static readonly DependencyProperty VisibilityProperty = new("Visibility", typeof(global::Windows.UI.Xaml.Visibility));
 		public static readonly DependencyProperty WidthProperty = new("Width", typeof(double));
 	}
-	public partial class ListView : global::Windows.UI.Xaml.DependencyObject
+	public partial class ListView : global::Android.Widget.ListView
 	{
 		public double ActualHeight { get; }
 		public double ActualWidth { get; }
@@ -143,5 +143,57 @@ namespace Uno.UI.Controls.Legacy
 		public static readonly DependencyProperty VerticalAlignmentProperty = new("VerticalAlignment", typeof(global::Windows.UI.Xaml.VerticalAlignment));
 		public static readonly DependencyProperty VisibilityProperty = new("Visibility", typeof(global::Windows.UI.Xaml.Visibility));
 		public static readonly DependencyProperty WidthProperty = new("Width", typeof(double));
+	}
+	public partial class TwoWayGridView : global::Android.Views.ViewGroup
+	{
+		public int CacheColorHint { get; set; }
+		public int CheckedItemCount { get; }
+		public int CheckedItemPosition { get; }
+		public global::Android.Widget.ChoiceMode ChoiceMode { get; set; }
+		public int Count { get; }
+		public global::Android.Views.View EmptyView { get; set; }
+		public int FirstVisiblePosition { get; }
+		public int LastVisiblePosition { get; }
+		public int ListPaddingBottom { get; }
+		public int ListPaddingLeft { get; }
+		public int ListPaddingRight { get; }
+		public int ListPaddingTop { get; }
+		public int NumColumns { get; set; }
+		public int NumRows { get; set; }
+		public global::Android.Widget.AdapterView.IOnItemClickListener OnItemClickListener { get; set; }
+		public global::Android.Widget.AdapterView.IOnItemLongClickListener OnItemLongClickListener { get; set; }
+		public global::Android.Widget.AdapterView.IOnItemSelectedListener OnItemSelectedListener { get; set; }
+		public int ScrollDirectionLandscape { get; set; }
+		public int ScrollDirectionPortrait { get; set; }
+		public global::Java.Lang.Object SelectedItem { get; }
+		public long SelectedItemId { get; }
+		public int SelectedItemPosition { get; }
+		public global::Android.Views.View SelectedView { get; }
+		public global::Android.Graphics.Drawables.Drawable Selector { get; set; }
+		public bool StackFromBottom { get; set; }
+		public global::Android.Widget.StretchMode StretchMode { get; set; }
+	}
+	public partial class TwoWayView : global::Android.Views.ViewGroup
+	{
+		public int CheckedItemCount { get; }
+		public int CheckedItemPosition { get; }
+		public global::Android.Widget.ChoiceMode ChoiceMode { get; set; }
+		public int Count { get; }
+		public bool DrawSelectorOnTop { get; set; }
+		public global::Android.Views.View EmptyView { get; set; }
+		public int FirstVisiblePosition { get; }
+		public bool IsVertical { get; }
+		public int ItemMargin { get; set; }
+		public bool ItemsCanFocus { get; set; }
+		public int LastVisiblePosition { get; }
+		public global::Android.Widget.AdapterView.IOnItemClickListener OnItemClickListener { get; set; }
+		public global::Android.Widget.AdapterView.IOnItemLongClickListener OnItemLongClickListener { get; set; }
+		public global::Android.Widget.AdapterView.IOnItemSelectedListener OnItemSelectedListener { get; set; }
+		public global::Windows.UI.Xaml.Controls.Orientation Orientation { get; set; }
+		public global::Java.Lang.Object SelectedItem { get; }
+		public long SelectedItemId { get; }
+		public int SelectedItemPosition { get; }
+		public global::Android.Views.View SelectedView { get; }
+		public global::Android.Graphics.Drawables.Drawable Selector { get; }
 	}
 }

@@ -3,7 +3,16 @@ using Windows.UI.Xaml;
 
 namespace Uno.UI.Controls
 {
-	public partial class BindableDrawerLayout : global::Windows.UI.Xaml.DependencyObject
+	public partial class BindableButton : global::Android.Widget.TextView
+	{
+		public static readonly DependencyProperty CommandParameterProperty = new("CommandParameter", typeof(object));
+		public static readonly DependencyProperty CommandProperty = new("Command", typeof(global::System.Windows.Input.ICommand));
+		public static readonly DependencyProperty DataContextProperty = new("DataContext", typeof(object));
+		public global::Windows.UI.Core.CoreDispatcher Dispatcher { get; }
+		public bool IsStoreInitialized { get; }
+		public static readonly DependencyProperty TemplatedParentProperty = new("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject));
+	}
+	public partial class BindableDrawerLayout : global::Android.Support.V4.Widget.DrawerLayout
 	{
 		public static readonly DependencyProperty ContentProperty = new("Content", typeof(global::Android.Views.View));
 		public static readonly DependencyProperty DataContextProperty = new("DataContext", typeof(object));

@@ -152,7 +152,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
 	}
 	public partial class FlyoutBase { }
 	public enum FlyoutPlacementMode { }
-	public partial class GridViewItemPresenter : global::Windows.UI.Xaml.DependencyObject
+	public partial class GridViewItemPresenter : global::Windows.UI.Xaml.Controls.ContentPresenter
 	{
 		public static readonly DependencyProperty CheckBrushProperty = new("CheckBrush", typeof(global::Windows.UI.Xaml.Media.Brush));
 		public static readonly DependencyProperty CheckHintBrushProperty = new("CheckHintBrush", typeof(global::Windows.UI.Xaml.Media.Brush));
@@ -186,7 +186,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		public static readonly DependencyProperty TemplatedParentProperty = new("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject));
 	}
 	public enum GroupHeaderPlacement { }
-	public partial class ListViewItemPresenter : global::Windows.UI.Xaml.DependencyObject
+	public partial class ListViewItemPresenter : global::Windows.UI.Xaml.Controls.ContentPresenter
 	{
 		public static readonly DependencyProperty CheckBoxBrushProperty = new("CheckBoxBrush", typeof(global::Windows.UI.Xaml.Media.Brush));
 		public static readonly DependencyProperty CheckBrushProperty = new("CheckBrush", typeof(global::Windows.UI.Xaml.Media.Brush));
@@ -286,6 +286,14 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		public static readonly DependencyProperty IsLightDismissEnabledProperty = new("IsLightDismissEnabled", typeof(bool));
 		public static readonly DependencyProperty IsOpenProperty = new("IsOpen", typeof(bool));
 		public static readonly DependencyProperty LightDismissOverlayModeProperty = new("LightDismissOverlayMode", typeof(global::Windows.UI.Xaml.Controls.LightDismissOverlayMode));
+		public static readonly DependencyProperty VerticalOffsetProperty = new("VerticalOffset", typeof(double));
+	}
+	public partial class PopupBase : global::Windows.UI.Xaml.FrameworkElement
+	{
+		public static readonly DependencyProperty ChildProperty = new("Child", typeof(global::Windows.UI.Xaml.UIElement));
+		public static readonly DependencyProperty HorizontalOffsetProperty = new("HorizontalOffset", typeof(double));
+		public static readonly DependencyProperty IsLightDismissEnabledProperty = new("IsLightDismissEnabled", typeof(bool));
+		public static readonly DependencyProperty IsOpenProperty = new("IsOpen", typeof(bool));
 		public static readonly DependencyProperty VerticalOffsetProperty = new("VerticalOffset", typeof(double));
 	}
 	public partial class ProgressBarTemplateSettings { }

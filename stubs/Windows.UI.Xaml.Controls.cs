@@ -80,7 +80,7 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly DependencyProperty TemplatedParentProperty = new("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject));
 	}
 	public enum BackgroundSizing { }
-	public partial class BindableButtonEx : global::Windows.UI.Xaml.DependencyObject
+	public partial class BindableButtonEx : global::Uno.UI.Controls.BindableButton
 	{
 		public global::Windows.UI.Xaml.Media.Brush Foreground { get; set; }
 		public global::Windows.UI.Color ForegroundColor { get; set; }
@@ -217,6 +217,38 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly DependencyProperty TitleTemplateProperty = new("TitleTemplate", typeof(global::Windows.UI.Xaml.DataTemplate));
 	}
 	public enum ContentDialogButton { }
+	public partial class ContentPresenter : global::Windows.UI.Xaml.FrameworkElement
+	{
+		public static readonly DependencyProperty BackgroundSizingProperty = new("BackgroundSizing", typeof(global::Windows.UI.Xaml.Controls.BackgroundSizing));
+		public global::Windows.UI.Xaml.BrushTransition BackgroundTransition { get; set; }
+		public static readonly DependencyProperty BorderBrushProperty = new("BorderBrush", typeof(global::Windows.UI.Xaml.Media.Brush));
+		public static readonly DependencyProperty BorderThicknessProperty = new("BorderThickness", typeof(global::Windows.UI.Xaml.Thickness));
+		public static readonly DependencyProperty CharacterSpacingProperty = new("CharacterSpacing", typeof(int));
+		public static readonly DependencyProperty ContentProperty = new("Content", typeof(object));
+		public static readonly DependencyProperty ContentTemplateProperty = new("ContentTemplate", typeof(global::Windows.UI.Xaml.DataTemplate));
+		public global::Windows.UI.Xaml.UIElement ContentTemplateRoot { get; }
+		public static readonly DependencyProperty ContentTemplateSelectorProperty = new("ContentTemplateSelector", typeof(global::Windows.UI.Xaml.Controls.DataTemplateSelector));
+		public static readonly DependencyProperty ContentTransitionsProperty = new("ContentTransitions", typeof(global::Windows.UI.Xaml.Media.Animation.TransitionCollection));
+		public static readonly DependencyProperty CornerRadiusProperty = new("CornerRadius", typeof(global::Windows.UI.Xaml.CornerRadius));
+		public static readonly DependencyProperty FontFamilyProperty = new("FontFamily", typeof(global::Windows.UI.Xaml.Media.FontFamily));
+		public static readonly DependencyProperty FontSizeProperty = new("FontSize", typeof(double));
+		public static readonly DependencyProperty FontStretchProperty = new("FontStretch", typeof(global::Windows.UI.Text.FontStretch));
+		public static readonly DependencyProperty FontStyleProperty = new("FontStyle", typeof(global::Windows.UI.Text.FontStyle));
+		public static readonly DependencyProperty FontWeightProperty = new("FontWeight", typeof(global::Windows.UI.Text.FontWeight));
+		public static readonly DependencyProperty ForegroundProperty = new("Foreground", typeof(global::Windows.UI.Xaml.Media.Brush));
+		public static readonly DependencyProperty HorizontalContentAlignmentProperty = new("HorizontalContentAlignment", typeof(global::Windows.UI.Xaml.HorizontalAlignment));
+		public static readonly DependencyProperty IsTextScaleFactorEnabledProperty = new("IsTextScaleFactorEnabled", typeof(bool));
+		public static readonly DependencyProperty LineHeightProperty = new("LineHeight", typeof(double));
+		public static readonly DependencyProperty LineStackingStrategyProperty = new("LineStackingStrategy", typeof(global::Windows.UI.Xaml.LineStackingStrategy));
+		public static readonly DependencyProperty MaxLinesProperty = new("MaxLines", typeof(int));
+		public static readonly DependencyProperty OpticalMarginAlignmentProperty = new("OpticalMarginAlignment", typeof(global::Windows.UI.Xaml.OpticalMarginAlignment));
+		public static readonly DependencyProperty PaddingProperty = new("Padding", typeof(global::Windows.UI.Xaml.Thickness));
+		public bool SynchronizeContentWithOuterTemplatedParent { get; set; }
+		public static readonly DependencyProperty TextAlignmentProperty = new("TextAlignment", typeof(global::Windows.UI.Xaml.TextAlignment));
+		public static readonly DependencyProperty TextLineBoundsProperty = new("TextLineBounds", typeof(global::Windows.UI.Xaml.TextLineBounds));
+		public static readonly DependencyProperty TextWrappingProperty = new("TextWrapping", typeof(global::Windows.UI.Xaml.TextWrapping));
+		public static readonly DependencyProperty VerticalContentAlignmentProperty = new("VerticalContentAlignment", typeof(global::Windows.UI.Xaml.VerticalAlignment));
+	}
 	public partial class Control : global::Windows.UI.Xaml.FrameworkElement
 	{
 		public static readonly DependencyProperty BackgroundSizingProperty = new("BackgroundSizing", typeof(global::Windows.UI.Xaml.Controls.BackgroundSizing));
@@ -623,7 +655,7 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly DependencyProperty SingleSelectionFollowsFocusProperty = new("SingleSelectionFollowsFocus", typeof(bool));
 	}
 	public partial class ListViewBaseHeaderItem : global::Windows.UI.Xaml.Controls.ContentControl { }
-	public partial class ListViewBaseScrollContentPresenter : global::Windows.UI.Xaml.DependencyObject
+	public partial class ListViewBaseScrollContentPresenter : global::Windows.UI.Xaml.Controls.ContentPresenter
 	{
 		public bool BringIntoViewOnFocusChange { get; set; }
 		public global::Windows.UI.Xaml.Controls.ScrollBarVisibility HorizontalScrollBarVisibility { get; set; }
@@ -762,6 +794,7 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly DependencyProperty NameProperty = new("Name", typeof(global::System.String));
 		public static readonly DependencyProperty OpacityProperty = new("Opacity", typeof(global::System.Double));
 		public global::Windows.UI.Xaml.Thickness Padding { get; set; }
+		public global::Windows.UI.Xaml.DependencyObject Parent { get; }
 		public global::System.Nullable<global::System.Int32> RenderPhase { get; set; }
 		public static readonly DependencyProperty RenderTransformOriginProperty = new("RenderTransformOrigin", typeof(global::Windows.Foundation.Point));
 		public static readonly DependencyProperty RenderTransformProperty = new("RenderTransform", typeof(global::Windows.UI.Xaml.Media.Transform));
@@ -800,7 +833,8 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly DependencyProperty MinWidthProperty = new("MinWidth", typeof(double));
 		public static readonly DependencyProperty NameProperty = new("Name", typeof(string));
 		public static readonly DependencyProperty OpacityProperty = new("Opacity", typeof(double));
-		public int? RenderPhase { get; }
+		public global::Windows.UI.Xaml.DependencyObject Parent { get; }
+		public int? RenderPhase { get; set; }
 		public static readonly DependencyProperty RenderTransformOriginProperty = new("RenderTransformOrigin", typeof(global::Windows.Foundation.Point));
 		public static readonly DependencyProperty RenderTransformProperty = new("RenderTransform", typeof(global::Windows.UI.Xaml.Media.Transform));
 		public static readonly DependencyProperty StyleProperty = new("Style", typeof(global::Windows.UI.Xaml.Style));
@@ -811,7 +845,7 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly DependencyProperty VisibilityProperty = new("Visibility", typeof(global::Windows.UI.Xaml.Visibility));
 		public static readonly DependencyProperty WidthProperty = new("Width", typeof(double));
 	}
-	public partial class NativePopup : global::Windows.UI.Xaml.DependencyObject
+	public partial class NativePopup : global::Windows.UI.Xaml.Controls.Primitives.PopupBase
 	{
 		public static readonly DependencyProperty AnchorProperty = new("Anchor", typeof(global::Android.Views.View));
 	}
@@ -1072,6 +1106,7 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly DependencyProperty MinWidthProperty = new("MinWidth", typeof(double));
 		public static readonly DependencyProperty NameProperty = new("Name", typeof(string));
 		public static readonly DependencyProperty OpacityProperty = new("Opacity", typeof(double));
+		public global::Windows.UI.Xaml.DependencyObject Parent { get; }
 		public int? RenderPhase { get; set; }
 		public static readonly DependencyProperty RenderTransformOriginProperty = new("RenderTransformOrigin", typeof(global::Windows.Foundation.Point));
 		public static readonly DependencyProperty RenderTransformProperty = new("RenderTransform", typeof(global::Windows.UI.Xaml.Media.Transform));

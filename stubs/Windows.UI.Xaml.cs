@@ -63,8 +63,10 @@ namespace Windows.UI.Xaml
 		public static readonly DependencyProperty MinHeightProperty = new("MinHeight", typeof(global::System.Double));
 		public static readonly DependencyProperty MinWidthProperty = new("MinWidth", typeof(global::System.Double));
 		public static readonly DependencyProperty NameProperty = new("Name", typeof(global::System.String));
+		public global::Windows.UI.Xaml.DependencyObject Parent { get; }
 		public global::System.Nullable<global::System.Int32> RenderPhase { get; set; }
 		public static readonly DependencyProperty RequestedThemeProperty = new("RequestedTheme", typeof(global::Windows.UI.Xaml.ElementTheme));
+		public global::Windows.UI.Xaml.ResourceDictionary Resources { get; set; }
 		public static readonly DependencyProperty StretchAffectsMeasureProperty = new("StretchAffectsMeasure", typeof(global::System.Boolean));
 		public static readonly DependencyProperty StyleProperty = new("Style", typeof(global::Windows.UI.Xaml.Style));
 		public static readonly DependencyProperty TagProperty = new("Tag", typeof(global::System.Object));

@@ -77,7 +77,7 @@ namespace CodeNames.Uno.Droid.Tests
 				}
 			}
 
-			Assert.Empty(failures);
+			Assert.True(failures.Count == 0, string.Join(Environment.NewLine, failures));
 		}
 
 		private static object Sample(Type type)

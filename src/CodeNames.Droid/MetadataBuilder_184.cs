@@ -2,13 +2,9 @@ using System;
 using Uno.UI.Controls.Legacy;
 using Uno.UI.DataBinding;
 using Uno.UI;
-using Uno.Foundation;
-using static Uno.UI.FrameworkElementHelper;
-using Uno.Diagnostics.Eventing;
 using Windows.UI.Xaml;
 using Android.Views;
 using Uno.UI.Xaml;
-using Uno.Extensions;
 using Windows.UI.Xaml.Controls.Primitives;
 
 #if XAMARIN_ANDROID || XAMARIN_IOS || __WASM__

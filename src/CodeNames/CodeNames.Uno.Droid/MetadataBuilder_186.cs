@@ -7,14 +7,12 @@ namespace CodeNames.Uno.Droid
 	using Windows.Storage.Streams;
 	using Windows.UI;
 	using Windows.UI.Core;
-	using Windows.UI.Popups;
 	using Windows.UI.Xaml;
 	using Windows.UI.Xaml.Automation.Peers;
 	using Windows.UI.Xaml.Controls;
 	using Windows.UI.Xaml.Controls.Primitives;
 	using Windows.UI.Xaml.Data;
 	using Windows.UI.Xaml.Input;
-	using Windows.UI.Xaml.Interop;
 	using Windows.UI.Xaml.Markup;
 	using Windows.UI.Xaml.Media;
 	using Windows.UI.Xaml.Media.Animation;

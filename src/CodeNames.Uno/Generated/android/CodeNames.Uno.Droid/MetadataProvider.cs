@@ -7,7 +7,6 @@ using Uno.UI.Controls.Legacy;
 #pragma warning disable 414 // Disable unused fields
 
 using System;
-using Uno.Extensions;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Data;
 

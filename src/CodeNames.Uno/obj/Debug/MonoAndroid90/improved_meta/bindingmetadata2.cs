@@ -1,4 +1,3 @@
-using Windows.Foundation.Metadata;
 using System.Collections;
 using System.Collections.Generic;
 namespace CodeNames.Uno.Droid

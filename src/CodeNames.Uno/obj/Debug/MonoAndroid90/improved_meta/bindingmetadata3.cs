@@ -1,4 +1,3 @@
-using Windows.Foundation.Metadata;
 namespace CodeNames.Uno.Droid
 {
     internal static class MetadataBuilder_183

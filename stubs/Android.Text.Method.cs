@@ -1,0 +1,9 @@
+// Stand-in for Xamarin.Android (Android.Text.Method): the types and members that the builders call, written from their calls.
+using Windows.UI.Xaml;
+
+namespace Android.Text.Method
+{
+	public interface IKeyListener { }
+	public interface IMovementMethod { }
+	public interface ITransformationMethod { }
+}

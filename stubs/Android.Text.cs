@@ -1,0 +1,14 @@
+// Stand-in for Xamarin.Android (Android.Text): the types and members that the builders call, written from their calls.
+using Windows.UI.Xaml;
+
+namespace Android.Text
+{
+	public partial class BreakStrategy { }
+	public enum HyphenationFrequency { }
+	public interface IEditable { }
+	public interface ITextDirectionHeuristic { }
+	public enum InputTypes { }
+	public enum JustificationMode { }
+	public partial class Layout { }
+	public partial class TextPaint { }
+}

@@ -1,0 +1,7 @@
+// Stand-in for Xamarin.Android (Android.Views.ActionMode): the types and members that the builders call, written from their calls.
+using Windows.UI.Xaml;
+
+namespace Android.Views.ActionMode
+{
+	public interface ICallback { }
+}
