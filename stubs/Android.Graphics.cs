@@ -5,6 +5,7 @@ namespace Android.Graphics
 {
 	public partial class Bitmap { }
 	public struct Color { }
+	public partial class ColorFilter { }
 	public partial class Matrix { }
 	public enum PaintFlags { }
 	public partial class Rect { }

@@ -56,6 +56,20 @@ namespace Android.Widget
 		public global::Android.Widget.StretchMode StretchMode { get; set; }
 		public int VerticalSpacing { get; }
 	}
+	public partial class ImageView : global::Android.Views.View
+	{
+		public bool AdjustViewBounds { get; set; }
+		public bool BaselineAlignBottom { get; set; }
+		public global::Android.Graphics.ColorFilter ColorFilter { get; set; }
+		public bool CropToPadding { get; set; }
+		public global::Android.Graphics.Drawables.Drawable Drawable { get; }
+		public int ImageAlpha { get; set; }
+		public global::Android.Graphics.Matrix ImageMatrix { get; set; }
+		public global::Android.Content.Res.ColorStateList ImageTintList { get; set; }
+		public global::Android.Graphics.PorterDuff.Mode ImageTintMode { get; set; }
+		public int MaxHeight { get; set; }
+		public int MaxWidth { get; set; }
+	}
 	public partial class ListView : global::Android.Widget.AbsListView
 	{
 		public global::Android.Graphics.Drawables.Drawable Divider { get; set; }

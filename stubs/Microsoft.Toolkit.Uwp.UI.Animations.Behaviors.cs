@@ -3,15 +3,15 @@ using Windows.UI.Xaml;
 
 namespace Microsoft.Toolkit.Uwp.UI.Animations.Behaviors
 {
-	public partial class FadeHeaderBehavior : global::Windows.UI.Xaml.DependencyObject
+	public partial class FadeHeaderBehavior : global::Microsoft.Xaml.Interactivity.Behavior
 	{
 		public static readonly DependencyProperty HeaderElementProperty = new("HeaderElement", typeof(global::Windows.UI.Xaml.UIElement));
 	}
-	public partial class QuickReturnHeaderBehavior : global::Windows.UI.Xaml.DependencyObject
+	public partial class QuickReturnHeaderBehavior : global::Microsoft.Xaml.Interactivity.Behavior
 	{
 		public static readonly DependencyProperty HeaderElementProperty = new("HeaderElement", typeof(global::Windows.UI.Xaml.UIElement));
 	}
-	public partial class StickyHeaderBehavior : global::Windows.UI.Xaml.DependencyObject
+	public partial class StickyHeaderBehavior : global::Microsoft.Xaml.Interactivity.Behavior
 	{
 		public static readonly DependencyProperty HeaderElementProperty = new("HeaderElement", typeof(global::Windows.UI.Xaml.UIElement));
 	}

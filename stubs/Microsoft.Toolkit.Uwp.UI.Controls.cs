@@ -8,7 +8,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls
 		public static readonly DependencyProperty DesiredWidthProperty = new("DesiredWidth", typeof(double));
 		public static readonly DependencyProperty ItemClickCommandProperty = new("ItemClickCommand", typeof(global::System.Windows.Input.ICommand));
 		public static readonly DependencyProperty ItemHeightProperty = new("ItemHeight", typeof(double));
-		public global::Windows.UI.Xaml.Controls.ItemsPanelTemplate ItemsPanel { get; }
+		public global::Windows.UI.Xaml.Controls.ItemsPanelTemplate ItemsPanel { get => (global::Windows.UI.Xaml.Controls.ItemsPanelTemplate)this.GetValue(ItemsPanelProperty); }
 		public static readonly DependencyProperty OneRowModeEnabledProperty = new("OneRowModeEnabled", typeof(bool));
 		public static readonly DependencyProperty StretchContentForSingleRowProperty = new("StretchContentForSingleRow", typeof(bool));
 	}
@@ -21,7 +21,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls
 		public static readonly DependencyProperty TitleBarVisibilityProperty = new("TitleBarVisibility", typeof(global::Windows.UI.Xaml.Visibility));
 	}
 	public enum BladeMode { }
-	public partial class BladeView : global::Windows.UI.Xaml.DependencyObject
+	public partial class BladeView : global::Windows.UI.Xaml.Controls.ItemsControl
 	{
 		public static readonly DependencyProperty ActiveBladesProperty = new("ActiveBlades", typeof(global::System.Collections.Generic.IList<global::Microsoft.Toolkit.Uwp.UI.Controls.BladeItem>));
 		public static readonly DependencyProperty AutoCollapseCountThresholdProperty = new("AutoCollapseCountThreshold", typeof(global::System.Int32));
@@ -32,7 +32,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls
 		public global::Microsoft.Toolkit.Uwp.Helpers.CameraHelper CameraHelper { get; }
 		public static readonly DependencyProperty IsFrameSourceGroupButtonVisibleProperty = new("IsFrameSourceGroupButtonVisible", typeof(global::System.Boolean));
 	}
-	public partial class Carousel : global::Windows.UI.Xaml.DependencyObject
+	public partial class Carousel : global::Windows.UI.Xaml.Controls.ItemsControl
 	{
 		public static readonly DependencyProperty EasingFunctionProperty = new("EasingFunction", typeof(global::Windows.UI.Xaml.Media.Animation.EasingFunctionBase));
 		public static readonly DependencyProperty InvertPositiveProperty = new("InvertPositive", typeof(bool));
@@ -97,7 +97,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls
 		public static readonly DependencyProperty HeaderTemplateProperty = new("HeaderTemplate", typeof(global::Windows.UI.Xaml.DataTemplate));
 		public static readonly DependencyProperty OrientationProperty = new("Orientation", typeof(global::Windows.UI.Xaml.Controls.Orientation));
 	}
-	public partial class HeaderedItemsControl : global::Windows.UI.Xaml.DependencyObject
+	public partial class HeaderedItemsControl : global::Windows.UI.Xaml.Controls.ItemsControl
 	{
 		public static readonly DependencyProperty HeaderProperty = new("Header", typeof(object));
 		public static readonly DependencyProperty HeaderTemplateProperty = new("HeaderTemplate", typeof(global::Windows.UI.Xaml.DataTemplate));
@@ -119,7 +119,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls
 		public static readonly DependencyProperty YProperty = new("Y", typeof(double));
 	}
 	public partial class InlineCollectionWrapper { }
-	public partial class OrbitView : global::Windows.UI.Xaml.DependencyObject
+	public partial class OrbitView : global::Windows.UI.Xaml.Controls.ItemsControl
 	{
 		public static readonly DependencyProperty AnchorColorProperty = new("AnchorColor", typeof(global::Windows.UI.Xaml.Media.Brush));
 		public static readonly DependencyProperty AnchorThicknessProperty = new("AnchorThickness", typeof(global::System.Double));

@@ -44,7 +44,7 @@ namespace Microsoft.Xaml.Interactions.Core
 		public static readonly DependencyProperty TemplatedParentProperty = new("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject));
 		public static readonly DependencyProperty UseTransitionsProperty = new("UseTransitions", typeof(bool));
 	}
-	public partial class IncrementalUpdateBehavior : global::Windows.UI.Xaml.DependencyObject
+	public partial class IncrementalUpdateBehavior : global::Microsoft.Xaml.Interactivity.Behavior
 	{
 		public static readonly DependencyProperty PhaseProperty = new("Phase", typeof(int));
 	}

@@ -3,11 +3,11 @@ using Windows.UI.Xaml;
 
 namespace Windows.UI.Xaml.Automation.Provider
 {
-	public interface IRawElementProviderSimple : global::Windows.UI.Xaml.DependencyObject
+	public partial class IRawElementProviderSimple : global::Windows.UI.Xaml.DependencyObject
 	{
-		global::System.Object DataContextProperty { get; }
-		global::Windows.UI.Core.CoreDispatcher Dispatcher { get; }
-		global::System.Boolean IsStoreInitialized { get; }
-		global::Windows.UI.Xaml.DependencyObject TemplatedParentProperty { get; }
+		public static readonly DependencyProperty DataContextProperty = new("DataContext", typeof(global::System.Object));
+		public global::Windows.UI.Core.CoreDispatcher Dispatcher { get; }
+		public global::System.Boolean IsStoreInitialized { get; }
+		public static readonly DependencyProperty TemplatedParentProperty = new("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject));
 	}
 }

@@ -3,13 +3,13 @@ using Windows.UI.Xaml;
 
 namespace Windows.UI.Xaml.Controls.Maps
 {
-	public partial class HttpMapTileDataSource : global::Windows.UI.Xaml.DependencyObject
+	public partial class HttpMapTileDataSource : global::Windows.UI.Xaml.Controls.Maps.MapTileDataSource
 	{
 		public global::System.Collections.Generic.IDictionary<global::System.String,global::System.String> AdditionalRequestHeaders { get; }
 		public global::System.Boolean AllowCaching { get; set; }
 		public global::System.String UriFormatString { get; set; }
 	}
-	public partial class LocalMapTileDataSource : global::Windows.UI.Xaml.DependencyObject
+	public partial class LocalMapTileDataSource : global::Windows.UI.Xaml.Controls.Maps.MapTileDataSource
 	{
 		public global::System.String UriFormatString { get; set; }
 	}
@@ -104,7 +104,13 @@ namespace Windows.UI.Xaml.Controls.Maps
 		public static readonly DependencyProperty TemplatedParentProperty = new("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject));
 	}
 	public enum MapTileAnimationState { }
-	public partial class MapTileDataSource { }
+	public partial class MapTileDataSource : global::Windows.UI.Xaml.DependencyObject
+	{
+		public static readonly DependencyProperty DataContextProperty = new("DataContext", typeof(object));
+		public global::Windows.UI.Core.CoreDispatcher Dispatcher { get; }
+		public global::System.Boolean IsStoreInitialized { get; }
+		public static readonly DependencyProperty TemplatedParentProperty = new("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject));
+	}
 	public partial class MapTileLayer { }
 	public partial class MapTileSource : global::Windows.UI.Xaml.DependencyObject
 	{

@@ -37,6 +37,14 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		public double KeyboardAcceleratorTextMinWidth { get; }
 		public static readonly DependencyProperty TemplatedParentProperty = new("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject));
 	}
+	public partial class ButtonBase : global::Windows.UI.Xaml.Controls.ContentControl
+	{
+		public static readonly DependencyProperty ClickModeProperty = new("ClickMode", typeof(global::Windows.UI.Xaml.Controls.ClickMode));
+		public static readonly DependencyProperty CommandParameterProperty = new("CommandParameter", typeof(object));
+		public static readonly DependencyProperty CommandProperty = new("Command", typeof(global::System.Windows.Input.ICommand));
+		public static readonly DependencyProperty IsPointerOverProperty = new("IsPointerOver", typeof(bool));
+		public static readonly DependencyProperty IsPressedProperty = new("IsPressed", typeof(bool));
+	}
 	public partial class CalendarPanel : global::Windows.UI.Xaml.Controls.Panel { }
 	public partial class CalendarViewTemplateSettings : global::Windows.UI.Xaml.DependencyObject
 	{
@@ -60,19 +68,14 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		public string WeekDay6 { get; }
 		public string WeekDay7 { get; }
 	}
-	public partial class CarouselPanel : global::Windows.UI.Xaml.DependencyObject
+	public partial class CarouselPanel : global::Windows.UI.Xaml.Controls.VirtualizingPanel
 	{
 		public bool AreHorizontalSnapPointsRegular { get; }
 		public bool AreVerticalSnapPointsRegular { get; }
 		public bool CanHorizontallyScroll { get; set; }
 		public bool CanVerticallyScroll { get; set; }
-		public double ExtentHeight { get; }
-		public double ExtentWidth { get; }
 		public double HorizontalOffset { get; }
-		public object ScrollOwner { get; set; }
 		public double VerticalOffset { get; }
-		public double ViewportHeight { get; }
-		public double ViewportWidth { get; }
 	}
 	public partial class ColorPickerSlider : global::Windows.UI.Xaml.Controls.Slider
 	{
@@ -103,7 +106,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		public global::Windows.UI.Xaml.Controls.Primitives.AnimationDirection SelectedItemDirection { get; }
 		public static readonly DependencyProperty TemplatedParentProperty = new("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject));
 	}
-	public partial class CommandBarFlyoutCommandBar : global::Windows.UI.Xaml.DependencyObject
+	public partial class CommandBarFlyoutCommandBar : global::Windows.UI.Xaml.Controls.CommandBar
 	{
 		public global::Windows.UI.Xaml.Controls.Primitives.CommandBarFlyoutCommandBarTemplateSettings FlyoutTemplateSettings { get; }
 	}
@@ -150,8 +153,26 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		public double OverflowContentMinWidth { get; }
 		public static readonly DependencyProperty TemplatedParentProperty = new("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject));
 	}
-	public partial class FlyoutBase { }
+	public partial class FlyoutBase : global::Windows.UI.Xaml.DependencyObject
+	{
+		public static readonly DependencyProperty AllowFocusOnInteractionProperty = new("AllowFocusOnInteraction", typeof(bool));
+		public static readonly DependencyProperty AllowFocusWhenDisabledProperty = new("AllowFocusWhenDisabled", typeof(bool));
+		public static readonly DependencyProperty AreOpenCloseAnimationsEnabledProperty = new("AreOpenCloseAnimationsEnabled", typeof(bool));
+		public static readonly DependencyProperty DataContextProperty = new("DataContext", typeof(object));
+		public global::Windows.UI.Core.CoreDispatcher Dispatcher { get; }
+		public static readonly DependencyProperty ElementSoundModeProperty = new("ElementSoundMode", typeof(global::Windows.UI.Xaml.ElementSoundMode));
+		public static readonly DependencyProperty InputDevicePrefersPrimaryCommandsProperty = new("InputDevicePrefersPrimaryCommands", typeof(bool));
+		public static readonly DependencyProperty IsOpenProperty = new("IsOpen", typeof(bool));
+		public global::System.Boolean IsStoreInitialized { get; }
+		public static readonly DependencyProperty LightDismissOverlayModeProperty = new("LightDismissOverlayMode", typeof(global::Windows.UI.Xaml.Controls.LightDismissOverlayMode));
+		public static readonly DependencyProperty OverlayInputPassThroughElementProperty = new("OverlayInputPassThroughElement", typeof(global::Windows.UI.Xaml.DependencyObject));
+		public static readonly DependencyProperty PlacementProperty = new("Placement", typeof(global::Windows.UI.Xaml.Controls.Primitives.FlyoutPlacementMode));
+		public static readonly DependencyProperty ShowModeProperty = new("ShowMode", typeof(global::Windows.UI.Xaml.Controls.Primitives.FlyoutShowMode));
+		public static readonly DependencyProperty TargetProperty = new("Target", typeof(global::Windows.UI.Xaml.FrameworkElement));
+		public static readonly DependencyProperty TemplatedParentProperty = new("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject));
+	}
 	public enum FlyoutPlacementMode { }
+	public enum FlyoutShowMode { }
 	public partial class GridViewItemPresenter : global::Windows.UI.Xaml.Controls.ContentPresenter
 	{
 		public static readonly DependencyProperty CheckBrushProperty = new("CheckBrush", typeof(global::Windows.UI.Xaml.Media.Brush));
@@ -266,7 +287,16 @@ namespace Windows.UI.Xaml.Controls.Primitives
 	{
 		public static readonly DependencyProperty IconProperty = new("Icon", typeof(global::Windows.UI.Xaml.Controls.IconElement));
 	}
-	public partial class PickerFlyoutBase : global::Windows.UI.Xaml.DependencyObject
+	public partial class OrientedVirtualizingPanel : global::Windows.UI.Xaml.Controls.VirtualizingPanel
+	{
+		public bool AreHorizontalSnapPointsRegular { get; }
+		public bool AreVerticalSnapPointsRegular { get; }
+		public bool CanHorizontallyScroll { get; set; }
+		public bool CanVerticallyScroll { get; set; }
+		public double HorizontalOffset { get; }
+		public double VerticalOffset { get; }
+	}
+	public partial class PickerFlyoutBase : global::Windows.UI.Xaml.Controls.Primitives.FlyoutBase
 	{
 		public static readonly DependencyProperty TitleProperty = new("Title", typeof(string));
 	}
@@ -306,6 +336,14 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		public static readonly DependencyProperty SmallChangeProperty = new("SmallChange", typeof(double));
 		public static readonly DependencyProperty ValueProperty = new("Value", typeof(double));
 	}
+	public partial class Selector : global::Windows.UI.Xaml.Controls.ItemsControl
+	{
+		public static readonly DependencyProperty IsSynchronizedWithCurrentItemProperty = new("IsSynchronizedWithCurrentItem", typeof(global::System.Nullable<bool>));
+		public static readonly DependencyProperty SelectedIndexProperty = new("SelectedIndex", typeof(int));
+		public static readonly DependencyProperty SelectedItemProperty = new("SelectedItem", typeof(object));
+		public static readonly DependencyProperty SelectedValuePathProperty = new("SelectedValuePath", typeof(string));
+		public static readonly DependencyProperty SelectedValueProperty = new("SelectedValue", typeof(object));
+	}
 	public partial class SelectorItem : global::Windows.UI.Xaml.Controls.ContentControl
 	{
 		public static readonly DependencyProperty IsSelectedProperty = new("IsSelected", typeof(bool));
@@ -339,7 +377,7 @@ namespace Windows.UI.Xaml.Controls.Primitives
 		public static readonly DependencyProperty FillProperty = new("Fill", typeof(global::Windows.UI.Xaml.Media.Brush));
 	}
 	public enum TickPlacement { }
-	public partial class ToggleButton : global::Windows.UI.Xaml.DependencyObject
+	public partial class ToggleButton : global::Windows.UI.Xaml.Controls.Primitives.ButtonBase
 	{
 		public static readonly DependencyProperty IsCheckedProperty = new("IsChecked", typeof(global::System.Nullable<bool>));
 		public static readonly DependencyProperty IsThreeStateProperty = new("IsThreeState", typeof(bool));

@@ -20,7 +20,7 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly DependencyProperty LightDismissOverlayModeProperty = new("LightDismissOverlayMode", typeof(global::Windows.UI.Xaml.Controls.LightDismissOverlayMode));
 		public global::Windows.UI.Xaml.Controls.Primitives.AppBarTemplateSettings TemplateSettings { get; }
 	}
-	public partial class AppBarButton : global::Windows.UI.Xaml.DependencyObject
+	public partial class AppBarButton : global::Windows.UI.Xaml.Controls.Button
 	{
 		public static readonly DependencyProperty DynamicOverflowOrderProperty = new("DynamicOverflowOrder", typeof(global::System.Int32));
 		public static readonly DependencyProperty IconProperty = new("Icon", typeof(global::Windows.UI.Xaml.Controls.IconElement));
@@ -55,7 +55,7 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly DependencyProperty LabelProperty = new("Label", typeof(string));
 		public global::Windows.UI.Xaml.Controls.Primitives.AppBarToggleButtonTemplateSettings TemplateSettings { get; }
 	}
-	public partial class AutoSuggestBox : global::Windows.UI.Xaml.DependencyObject
+	public partial class AutoSuggestBox : global::Windows.UI.Xaml.Controls.ItemsControl
 	{
 		public static readonly DependencyProperty AutoMaximizeSuggestionAreaProperty = new("AutoMaximizeSuggestionArea", typeof(bool));
 		public static readonly DependencyProperty DescriptionProperty = new("Description", typeof(object));
@@ -85,6 +85,21 @@ namespace Windows.UI.Xaml.Controls
 		public global::Windows.UI.Xaml.Media.Brush Foreground { get; set; }
 		public global::Windows.UI.Color ForegroundColor { get; set; }
 		public bool IsEnabled { get; set; }
+	}
+	public partial class Border : global::Windows.UI.Xaml.FrameworkElement
+	{
+		public static readonly DependencyProperty BackgroundSizingProperty = new("BackgroundSizing", typeof(global::Windows.UI.Xaml.Controls.BackgroundSizing));
+		public global::Windows.UI.Xaml.BrushTransition BackgroundTransition { get; set; }
+		public static readonly DependencyProperty BorderBrushProperty = new("BorderBrush", typeof(global::Windows.UI.Xaml.Media.Brush));
+		public static readonly DependencyProperty BorderThicknessProperty = new("BorderThickness", typeof(global::Windows.UI.Xaml.Thickness));
+		public static readonly DependencyProperty ChildProperty = new("Child", typeof(global::Windows.UI.Xaml.UIElement));
+		public static readonly DependencyProperty ChildTransitionsProperty = new("ChildTransitions", typeof(global::Windows.UI.Xaml.Media.Animation.TransitionCollection));
+		public static readonly DependencyProperty CornerRadiusProperty = new("CornerRadius", typeof(global::Windows.UI.Xaml.CornerRadius));
+		public static readonly DependencyProperty PaddingProperty = new("Padding", typeof(global::Windows.UI.Xaml.Thickness));
+	}
+	public partial class Button : global::Windows.UI.Xaml.Controls.Primitives.ButtonBase
+	{
+		public static readonly DependencyProperty FlyoutProperty = new("Flyout", typeof(global::Windows.UI.Xaml.Controls.Primitives.FlyoutBase));
 	}
 	public partial class CalendarView : global::Windows.UI.Xaml.Controls.Control
 	{
@@ -161,6 +176,7 @@ namespace Windows.UI.Xaml.Controls
 	}
 	public enum CharacterCasing { }
 	public partial class CheckBox : global::Windows.UI.Xaml.Controls.Primitives.ToggleButton { }
+	public enum ClickMode { }
 	public partial class ColorPicker : global::Windows.UI.Xaml.Controls.Control
 	{
 		public static readonly DependencyProperty ColorProperty = new("Color", typeof(global::Windows.UI.Color));
@@ -186,7 +202,24 @@ namespace Windows.UI.Xaml.Controls
 	public enum ColorPickerHsvChannel { }
 	public enum ColorSpectrumComponents { }
 	public enum ColorSpectrumShape { }
+	public partial class CommandBar : global::Windows.UI.Xaml.Controls.AppBar
+	{
+		public static readonly DependencyProperty CommandBarOverflowPresenterStyleProperty = new("CommandBarOverflowPresenterStyle", typeof(global::Windows.UI.Xaml.Style));
+		public global::Windows.UI.Xaml.Controls.Primitives.CommandBarTemplateSettings CommandBarTemplateSettings { get; }
+		public static readonly DependencyProperty DefaultLabelPositionProperty = new("DefaultLabelPosition", typeof(global::Windows.UI.Xaml.Controls.CommandBarDefaultLabelPosition));
+		public static readonly DependencyProperty IsDynamicOverflowEnabledProperty = new("IsDynamicOverflowEnabled", typeof(bool));
+		public static readonly DependencyProperty OverflowButtonVisibilityProperty = new("OverflowButtonVisibility", typeof(global::Windows.UI.Xaml.Controls.CommandBarOverflowButtonVisibility));
+		public global::Windows.Foundation.Collections.IObservableVector<global::Windows.UI.Xaml.Controls.ICommandBarElement> PrimaryCommands { get; }
+		public global::Windows.Foundation.Collections.IObservableVector<global::Windows.UI.Xaml.Controls.ICommandBarElement> SecondaryCommands { get; }
+	}
+	public enum CommandBarDefaultLabelPosition { }
+	public partial class CommandBarFlyout : global::Windows.UI.Xaml.Controls.Primitives.FlyoutBase
+	{
+		public global::Windows.Foundation.Collections.IObservableVector<global::Windows.UI.Xaml.Controls.ICommandBarElement> PrimaryCommands { get; }
+		public global::Windows.Foundation.Collections.IObservableVector<global::Windows.UI.Xaml.Controls.ICommandBarElement> SecondaryCommands { get; }
+	}
 	public enum CommandBarLabelPosition { }
+	public enum CommandBarOverflowButtonVisibility { }
 	public partial class ContentControl : global::Windows.UI.Xaml.Controls.Control
 	{
 		public static readonly DependencyProperty ContentProperty = new("Content", typeof(global::System.Object));
@@ -337,23 +370,23 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly DependencyProperty MonthVisibleProperty = new("MonthVisible", typeof(bool));
 		public static readonly DependencyProperty YearVisibleProperty = new("YearVisible", typeof(bool));
 	}
-	public partial class DropDownButton : global::Windows.UI.Xaml.DependencyObject { }
-	public partial class DropDownButtonAutomationPeer : global::Windows.UI.Xaml.DependencyObject
+	public partial class DropDownButton : global::Windows.UI.Xaml.Controls.Button { }
+	public partial class DropDownButtonAutomationPeer : global::Windows.UI.Xaml.Automation.Peers.ButtonAutomationPeer
 	{
 		public global::Windows.UI.Xaml.Automation.ExpandCollapseState ExpandCollapseState { get; }
 	}
-	public partial class FlipView : global::Windows.UI.Xaml.DependencyObject
+	public partial class FlipView : global::Windows.UI.Xaml.Controls.Primitives.Selector
 	{
 		public static readonly DependencyProperty UseTouchAnimationsForAllNavigationProperty = new("UseTouchAnimationsForAllNavigation", typeof(bool));
 	}
 	public partial class FlipViewItem : global::Windows.UI.Xaml.Controls.Primitives.SelectorItem { }
-	public partial class Flyout : global::Windows.UI.Xaml.DependencyObject
+	public partial class Flyout : global::Windows.UI.Xaml.Controls.Primitives.FlyoutBase
 	{
 		public static readonly DependencyProperty ContentProperty = new("Content", typeof(global::Windows.UI.Xaml.IUIElement));
 		public static readonly DependencyProperty FlyoutPresenterStyleProperty = new("FlyoutPresenterStyle", typeof(global::Windows.UI.Xaml.Style));
 	}
 	public partial class FlyoutPresenter : global::Windows.UI.Xaml.Controls.ContentControl { }
-	public partial class FontIcon : global::Windows.UI.Xaml.DependencyObject
+	public partial class FontIcon : global::Windows.UI.Xaml.Controls.IconElement
 	{
 		public static readonly DependencyProperty FontFamilyProperty = new("FontFamily", typeof(global::Windows.UI.Xaml.Media.FontFamily));
 		public static readonly DependencyProperty FontSizeProperty = new("FontSize", typeof(double));
@@ -363,7 +396,7 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly DependencyProperty IsTextScaleFactorEnabledProperty = new("IsTextScaleFactorEnabled", typeof(bool));
 		public static readonly DependencyProperty MirroredWhenRightToLeftProperty = new("MirroredWhenRightToLeft", typeof(bool));
 	}
-	public partial class FontIconSource : global::Windows.UI.Xaml.DependencyObject
+	public partial class FontIconSource : global::Windows.UI.Xaml.Controls.IconSource
 	{
 		public static readonly DependencyProperty FontFamilyProperty = new("FontFamily", typeof(global::Windows.UI.Xaml.Media.FontFamily));
 		public static readonly DependencyProperty FontSizeProperty = new("FontSize", typeof(double));
@@ -393,6 +426,7 @@ namespace Windows.UI.Xaml.Controls
 	}
 	public partial class GroupItem : global::Windows.UI.Xaml.Controls.ContentControl { }
 	public partial class GroupStyle { }
+	public partial class GroupStyleSelector { }
 	public enum HandwritingPanelPlacementAlignment { }
 	public partial class HandwritingView : global::Windows.UI.Xaml.Controls.Control
 	{
@@ -421,19 +455,30 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly DependencyProperty HeaderTemplateProperty = new("HeaderTemplate", typeof(global::Windows.UI.Xaml.DataTemplate));
 		public static readonly DependencyProperty IsHeaderInteractiveProperty = new("IsHeaderInteractive", typeof(bool));
 	}
-	public partial class HyperlinkButton : global::Windows.UI.Xaml.DependencyObject
+	public partial class HyperlinkButton : global::Windows.UI.Xaml.Controls.Primitives.ButtonBase
 	{
 		public static readonly DependencyProperty NavigateUriProperty = new("NavigateUri", typeof(global::System.Uri));
 	}
 	public interface IAnimatedVisualSource { }
+	public interface ICommandBarElement { }
 	public interface ISemanticZoomInformation { }
-	public partial class IconElement { }
-	public partial class IconSource { }
-	public partial class IconSourceElement : global::Windows.UI.Xaml.DependencyObject
+	public partial class IconElement : global::Windows.UI.Xaml.FrameworkElement
+	{
+		public static readonly DependencyProperty ForegroundProperty = new("Foreground", typeof(global::Windows.UI.Xaml.Media.Brush));
+	}
+	public partial class IconSource : global::Windows.UI.Xaml.DependencyObject
+	{
+		public static readonly DependencyProperty DataContextProperty = new("DataContext", typeof(object));
+		public global::Windows.UI.Core.CoreDispatcher Dispatcher { get; }
+		public static readonly DependencyProperty ForegroundProperty = new("Foreground", typeof(global::Windows.UI.Xaml.Media.Brush));
+		public global::System.Boolean IsStoreInitialized { get; }
+		public static readonly DependencyProperty TemplatedParentProperty = new("TemplatedParent", typeof(global::Windows.UI.Xaml.DependencyObject));
+	}
+	public partial class IconSourceElement : global::Windows.UI.Xaml.Controls.IconElement
 	{
 		public static readonly DependencyProperty IconSourceProperty = new("IconSource", typeof(global::Windows.UI.Xaml.Controls.IconSource));
 	}
-	public partial class Image : global::Windows.UI.Xaml.DependencyObject
+	public partial class Image : global::Android.Widget.ImageView
 	{
 		public double ActualHeight { get; }
 		public double ActualWidth { get; }
@@ -513,7 +558,7 @@ namespace Windows.UI.Xaml.Controls
 	{
 		public static readonly DependencyProperty IsClearAllVisibleProperty = new("IsClearAllVisible", typeof(bool));
 	}
-	public partial class InkToolbarFlyoutItem : global::Windows.UI.Xaml.DependencyObject
+	public partial class InkToolbarFlyoutItem : global::Windows.UI.Xaml.Controls.Primitives.ButtonBase
 	{
 		public static readonly DependencyProperty IsCheckedProperty = new("IsChecked", typeof(bool));
 		public static readonly DependencyProperty KindProperty = new("Kind", typeof(global::Windows.UI.Xaml.Controls.InkToolbarFlyoutItemKind));
@@ -564,6 +609,25 @@ namespace Windows.UI.Xaml.Controls
 	{
 		public static readonly DependencyProperty IsExtensionGlyphShownProperty = new("IsExtensionGlyphShown", typeof(global::System.Boolean));
 		public global::Windows.UI.Xaml.Controls.InkToolbarTool ToolKind { get; }
+	}
+	public partial class ItemCollection { }
+	public partial class ItemContainerGenerator { }
+	public partial class ItemsControl : global::Windows.UI.Xaml.Controls.Control
+	{
+		public static readonly DependencyProperty DisplayMemberPathProperty = new("DisplayMemberPath", typeof(string));
+		public global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Controls.GroupStyle> GroupStyle { get; }
+		public static readonly DependencyProperty GroupStyleSelectorProperty = new("GroupStyleSelector", typeof(global::Windows.UI.Xaml.Controls.GroupStyleSelector));
+		public bool IsGrouping { get; }
+		public global::Windows.UI.Xaml.Controls.ItemContainerGenerator ItemContainerGenerator { get; }
+		public static readonly DependencyProperty ItemContainerStyleProperty = new("ItemContainerStyle", typeof(global::Windows.UI.Xaml.Style));
+		public static readonly DependencyProperty ItemContainerStyleSelectorProperty = new("ItemContainerStyleSelector", typeof(global::Windows.UI.Xaml.Controls.StyleSelector));
+		public static readonly DependencyProperty ItemContainerTransitionsProperty = new("ItemContainerTransitions", typeof(global::Windows.UI.Xaml.Media.Animation.TransitionCollection));
+		public static readonly DependencyProperty ItemTemplateProperty = new("ItemTemplate", typeof(global::Windows.UI.Xaml.DataTemplate));
+		public static readonly DependencyProperty ItemTemplateSelectorProperty = new("ItemTemplateSelector", typeof(global::Windows.UI.Xaml.Controls.DataTemplateSelector));
+		public global::Windows.UI.Xaml.Controls.ItemCollection Items { get; }
+		public static readonly DependencyProperty ItemsPanelProperty = new("ItemsPanel", typeof(global::Windows.UI.Xaml.Controls.ItemsPanelTemplate));
+		public global::Windows.UI.Xaml.Controls.Panel ItemsPanelRoot { get; }
+		public static readonly DependencyProperty ItemsSourceProperty = new("ItemsSource", typeof(object));
 	}
 	public partial class ItemsPanelTemplate : global::Windows.UI.Xaml.FrameworkTemplate { }
 	public partial class ItemsPickedEventArgs : global::Windows.UI.Xaml.DependencyObject
@@ -619,13 +683,14 @@ namespace Windows.UI.Xaml.Controls
 		public global::Windows.UI.Xaml.Controls.PanelScrollingDirection ScrollingDirection { get; }
 	}
 	public enum LightDismissOverlayMode { }
-	public partial class ListBox : global::Windows.UI.Xaml.DependencyObject
+	public partial class ListBox : global::Windows.UI.Xaml.Controls.Primitives.Selector
 	{
 		public global::System.Collections.Generic.IList<object> SelectedItems { get; }
 		public static readonly DependencyProperty SelectionModeProperty = new("SelectionMode", typeof(global::Windows.UI.Xaml.Controls.SelectionMode));
 		public static readonly DependencyProperty SingleSelectionFollowsFocusProperty = new("SingleSelectionFollowsFocus", typeof(bool));
 	}
-	public partial class ListViewBase : global::Windows.UI.Xaml.DependencyObject
+	public partial class ListView : global::Windows.UI.Xaml.Controls.ListViewBase { }
+	public partial class ListViewBase : global::Windows.UI.Xaml.Controls.Primitives.Selector
 	{
 		public static readonly DependencyProperty CanDragItemsProperty = new("CanDragItems", typeof(bool));
 		public static readonly DependencyProperty CanReorderItemsProperty = new("CanReorderItems", typeof(bool));
@@ -726,7 +791,7 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly DependencyProperty StretchProperty = new("Stretch", typeof(global::Windows.UI.Xaml.Media.Stretch));
 		public global::Windows.UI.Xaml.Controls.MediaTransportControls TransportControls { get; set; }
 	}
-	public partial class MediaPlayerPresenter : global::Windows.UI.Xaml.DependencyObject
+	public partial class MediaPlayerPresenter : global::Windows.UI.Xaml.Controls.Border
 	{
 		public static readonly DependencyProperty IsFullWindowProperty = new("IsFullWindow", typeof(bool));
 		public static readonly DependencyProperty MediaPlayerProperty = new("MediaPlayer", typeof(global::Windows.Media.Playback.MediaPlayer));
@@ -769,6 +834,15 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly DependencyProperty ItemsProperty = new("Items", typeof(global::System.Collections.Generic.IList<global::Windows.UI.Xaml.Controls.MenuBarItem>));
 	}
 	public partial class MenuBarItem { }
+	public partial class MenuFlyoutItem : global::Windows.UI.Xaml.Controls.Control
+	{
+		public static readonly DependencyProperty CommandParameterProperty = new("CommandParameter", typeof(object));
+		public static readonly DependencyProperty CommandProperty = new("Command", typeof(global::System.Windows.Input.ICommand));
+		public static readonly DependencyProperty IconProperty = new("Icon", typeof(global::Windows.UI.Xaml.Controls.IconElement));
+		public static readonly DependencyProperty KeyboardAcceleratorTextOverrideProperty = new("KeyboardAcceleratorTextOverride", typeof(string));
+		public global::Windows.UI.Xaml.Controls.Primitives.MenuFlyoutItemTemplateSettings TemplateSettings { get; }
+		public static readonly DependencyProperty TextProperty = new("Text", typeof(string));
+	}
 	public partial class NativeListViewBase : global::Uno.UI.UnoRecyclerView
 	{
 		public global::System.Double ActualHeight { get; }
@@ -858,7 +932,7 @@ namespace Windows.UI.Xaml.Controls
 	public partial class NavigationViewItemBase : global::Windows.UI.Xaml.Controls.ListViewItem { }
 	public partial class NavigationViewItemHeader : global::Windows.UI.Xaml.Controls.NavigationViewItemBase { }
 	public partial class NavigationViewItemSeparator : global::Windows.UI.Xaml.Controls.NavigationViewItemBase { }
-	public partial class NavigationViewList : global::Windows.UI.Xaml.DependencyObject { }
+	public partial class NavigationViewList : global::Windows.UI.Xaml.Controls.ListView { }
 	public partial class NavigationViewTemplateSettings : global::Windows.UI.Xaml.DependencyObject
 	{
 		public static readonly DependencyProperty BackButtonVisibilityProperty = new("BackButtonVisibility", typeof(global::Windows.UI.Xaml.Visibility));
@@ -919,11 +993,11 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly DependencyProperty PasswordRevealModeProperty = new("PasswordRevealMode", typeof(global::Windows.UI.Xaml.Controls.PasswordRevealMode));
 	}
 	public enum PasswordRevealMode { }
-	public partial class PathIcon : global::Windows.UI.Xaml.DependencyObject
+	public partial class PathIcon : global::Windows.UI.Xaml.Controls.IconElement
 	{
 		public static readonly DependencyProperty DataProperty = new("Data", typeof(global::Windows.UI.Xaml.Media.Geometry));
 	}
-	public partial class PathIconSource : global::Windows.UI.Xaml.DependencyObject
+	public partial class PathIconSource : global::Windows.UI.Xaml.Controls.IconSource
 	{
 		public static readonly DependencyProperty DataProperty = new("Data", typeof(global::Windows.UI.Xaml.Media.Geometry));
 	}
@@ -940,7 +1014,7 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly DependencyProperty ContentProperty = new("Content", typeof(global::Windows.UI.Xaml.UIElement));
 	}
 	public partial class PickerFlyoutPresenter : global::Windows.UI.Xaml.Controls.ContentControl { }
-	public partial class Pivot : global::Windows.UI.Xaml.DependencyObject
+	public partial class Pivot : global::Windows.UI.Xaml.Controls.ItemsControl
 	{
 		public static readonly DependencyProperty HeaderFocusVisualPlacementProperty = new("HeaderFocusVisualPlacement", typeof(global::Windows.UI.Xaml.Controls.PivotHeaderFocusVisualPlacement));
 		public static readonly DependencyProperty HeaderTemplateProperty = new("HeaderTemplate", typeof(global::Windows.UI.Xaml.DataTemplate));
@@ -1213,6 +1287,12 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly DependencyProperty TickPlacementProperty = new("TickPlacement", typeof(global::Windows.UI.Xaml.Controls.Primitives.TickPlacement));
 	}
 	public enum SnapPointsType { }
+	public partial class SplitButton : global::Windows.UI.Xaml.Controls.ContentControl
+	{
+		public static readonly DependencyProperty CommandParameterProperty = new("CommandParameter", typeof(object));
+		public static readonly DependencyProperty CommandProperty = new("Command", typeof(global::System.Windows.Input.ICommand));
+		public static readonly DependencyProperty FlyoutProperty = new("Flyout", typeof(global::Windows.UI.Xaml.Controls.Primitives.FlyoutBase));
+	}
 	public partial class StyleSelector { }
 	public enum SwipeBehaviorOnInvoked { }
 	public partial class SwipeItem : global::Windows.UI.Xaml.DependencyObject
@@ -1242,11 +1322,11 @@ namespace Windows.UI.Xaml.Controls
 	}
 	public enum SwipeMode { }
 	public enum Symbol { }
-	public partial class SymbolIcon : global::Windows.UI.Xaml.DependencyObject
+	public partial class SymbolIcon : global::Windows.UI.Xaml.Controls.IconElement
 	{
 		public static readonly DependencyProperty SymbolProperty = new("Symbol", typeof(global::Windows.UI.Xaml.Controls.Symbol));
 	}
-	public partial class SymbolIconSource : global::Windows.UI.Xaml.DependencyObject
+	public partial class SymbolIconSource : global::Windows.UI.Xaml.Controls.IconSource
 	{
 		public static readonly DependencyProperty SymbolProperty = new("Symbol", typeof(global::Windows.UI.Xaml.Controls.Symbol));
 	}
@@ -1324,7 +1404,7 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly DependencyProperty TextReadingOrderProperty = new("TextReadingOrder", typeof(global::Windows.UI.Xaml.TextReadingOrder));
 		public static readonly DependencyProperty TextWrappingProperty = new("TextWrapping", typeof(global::Windows.UI.Xaml.TextWrapping));
 	}
-	public partial class TextCommandBarFlyout : global::Windows.UI.Xaml.DependencyObject { }
+	public partial class TextCommandBarFlyout : global::Windows.UI.Xaml.Controls.CommandBarFlyout { }
 	public partial class TimePickedEventArgs : global::Windows.UI.Xaml.DependencyObject
 	{
 		public static readonly DependencyProperty DataContextProperty = new("DataContext", typeof(global::System.Object));
@@ -1358,11 +1438,11 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly DependencyProperty MinuteIncrementProperty = new("MinuteIncrement", typeof(int));
 		public static readonly DependencyProperty TimeProperty = new("Time", typeof(global::System.TimeSpan));
 	}
-	public partial class ToggleMenuFlyoutItem : global::Windows.UI.Xaml.DependencyObject
+	public partial class ToggleMenuFlyoutItem : global::Windows.UI.Xaml.Controls.MenuFlyoutItem
 	{
 		public static readonly DependencyProperty IsCheckedProperty = new("IsChecked", typeof(global::System.Boolean));
 	}
-	public partial class ToggleSplitButton : global::Windows.UI.Xaml.DependencyObject
+	public partial class ToggleSplitButton : global::Windows.UI.Xaml.Controls.SplitButton
 	{
 		public global::System.Boolean IsChecked { get; set; }
 	}
@@ -1423,11 +1503,20 @@ namespace Windows.UI.Xaml.Controls
 	public enum TreeViewSelectionMode { }
 	public partial class UIElementCollection { }
 	public partial class UserControl : global::Windows.UI.Xaml.Controls.ContentControl { }
+	public partial class VirtualizingPanel : global::Windows.UI.Xaml.Controls.Panel
+	{
+		public double ExtentHeight { get; }
+		public double ExtentWidth { get; }
+		public global::Windows.UI.Xaml.Controls.ItemContainerGenerator ItemContainerGenerator { get; }
+		public object ScrollOwner { get; set; }
+		public double ViewportHeight { get; }
+		public double ViewportWidth { get; }
+	}
 	public partial class WebViewBrush : global::Windows.UI.Xaml.Media.TileBrush
 	{
 		public static readonly DependencyProperty SourceNameProperty = new("SourceName", typeof(string));
 	}
-	public partial class WrapGrid : global::Windows.UI.Xaml.DependencyObject
+	public partial class WrapGrid : global::Windows.UI.Xaml.Controls.Primitives.OrientedVirtualizingPanel
 	{
 		public static readonly DependencyProperty HorizontalChildrenAlignmentProperty = new("HorizontalChildrenAlignment", typeof(global::Windows.UI.Xaml.HorizontalAlignment));
 		public static readonly DependencyProperty ItemHeightProperty = new("ItemHeight", typeof(double));

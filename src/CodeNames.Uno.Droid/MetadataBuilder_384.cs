@@ -1,7 +1,5 @@
 using Android.App;
 using Android.Content;
-using Android.Runtime;
-using Android.Util;
 using Android.Views;
 using Android.Widget;
 using Microsoft.Extensions.Logging;

@@ -2,7 +2,6 @@ namespace CodeNames.Uno.Droid
 {
 	using Windows.Foundation;
 	using Windows.UI.Xaml.Controls;
-	using Windows.UI.Popups;
 	using Windows.UI.Xaml.Input;
 	using Windows.UI.Text;
 	using Windows.UI.Xaml;
@@ -10,7 +9,6 @@ namespace CodeNames.Uno.Droid
 	using Windows.UI.Xaml.Markup;
 	using Windows.UI.Xaml.Shapes;
 	using Windows.UI.Xaml.Documents;
-	using Windows.UI.Xaml.Interop;
 	using Windows.UI.Xaml.Media;
 	using Windows.UI.Xaml.Media.Animation;
 	using Windows.UI.Xaml.Media.Imaging;
@@ -99,7 +97,6 @@ namespace CodeNames.Uno.Droid
 {
 	using Windows.Foundation;
 	using Windows.UI.Xaml.Controls;
-	using Windows.UI.Popups;
 	using Windows.UI.Xaml.Input;
 	using Windows.UI.Text;
 	using Windows.UI.Xaml;
@@ -107,7 +104,6 @@ namespace CodeNames.Uno.Droid
 	using Windows.UI.Xaml.Markup;
 	using Windows.UI.Xaml.Shapes;
 	using Windows.UI.Xaml.Documents;
-	using Windows.UI.Xaml.Interop;
 	using Windows.UI.Xaml.Media;
 	using Windows.UI.Xaml.Media.Animation;
 	using Windows.UI.Xaml.Media.Imaging;
@@ -199,7 +195,6 @@ namespace CodeNames.Uno.Droid
 {
 	using Windows.Foundation;
 	using Windows.UI.Xaml.Controls;
-	using Windows.UI.Popups;
 	using Windows.UI.Xaml.Input;
 	using Windows.UI.Text;
 	using Windows.UI.Xaml;
@@ -207,7 +202,6 @@ namespace CodeNames.Uno.Droid
 	using Windows.UI.Xaml.Markup;
 	using Windows.UI.Xaml.Shapes;
 	using Windows.UI.Xaml.Documents;
-	using Windows.UI.Xaml.Interop;
 	using Windows.UI.Xaml.Media;
 	using Windows.UI.Xaml.Media.Animation;
 	using Windows.UI.Xaml.Media.Imaging;
@@ -264,7 +258,6 @@ namespace CodeNames.Uno.Droid
 {
 	using Windows.Foundation;
 	using Windows.UI.Xaml.Controls;
-	using Windows.UI.Popups;
 	using Windows.UI.Xaml.Input;
 	using Windows.UI.Text;
 	using Windows.UI.Xaml;
@@ -272,7 +265,6 @@ namespace CodeNames.Uno.Droid
 	using Windows.UI.Xaml.Markup;
 	using Windows.UI.Xaml.Shapes;
 	using Windows.UI.Xaml.Documents;
-	using Windows.UI.Xaml.Interop;
 	using Windows.UI.Xaml.Media;
 	using Windows.UI.Xaml.Media.Animation;
 	using Windows.UI.Xaml.Media.Imaging;
@@ -354,7 +346,6 @@ namespace CodeNames.Uno.Droid
 {
 	using Windows.Foundation;
 	using Windows.UI.Xaml.Controls;
-	using Windows.UI.Popups;
 	using Windows.UI.Xaml.Input;
 	using Windows.UI.Text;
 	using Windows.UI.Xaml;
@@ -362,7 +353,6 @@ namespace CodeNames.Uno.Droid
 	using Windows.UI.Xaml.Markup;
 	using Windows.UI.Xaml.Shapes;
 	using Windows.UI.Xaml.Documents;
-	using Windows.UI.Xaml.Interop;
 	using Windows.UI.Xaml.Media;
 	using Windows.UI.Xaml.Media.Animation;
 	using Windows.UI.Xaml.Media.Imaging;

@@ -25,35 +25,35 @@ namespace CodeNames.Uno.Droid
 
 			dataType.AddProperty(
 				name: "Dispatcher",
-				propertyType: typeof(global::Windows.UI.Core.CoreDispatcher),
+				type: typeof(global::Windows.UI.Core.CoreDispatcher),
 				getter: new global::Uno.UI.DataBinding.PropertyGetterHandler(GetDispatcher),
 				setter: null
 			);
 
 			dataType.AddProperty(
 				name: "IsStoreInitialized",
-				propertyType: typeof(bool),
+				type: typeof(bool),
 				getter: new global::Uno.UI.DataBinding.PropertyGetterHandler(GetIsStoreInitialized),
 				setter: null
 			);
 
 			dataType.AddProperty(
 				name: "Value",
-				propertyType: typeof(object),
+				type: typeof(object),
 				getter: new global::Uno.UI.DataBinding.PropertyGetterHandler(GetValue),
 				setter: new global::Uno.UI.DataBinding.PropertySetterHandler(SetValue)
 			);
 
 			dataType.AddProperty(
 				name: "DataContext",
-				propertyType: typeof(object),
+				type: typeof(object),
 				getter: new global::Uno.UI.DataBinding.PropertyGetterHandler(GetDataContext),
 				setter: new global::Uno.UI.DataBinding.PropertySetterHandler(SetDataContext)
 			);
 
 			dataType.AddProperty(
 				name: "TemplatedParent",
-				propertyType: typeof(global::Windows.UI.Xaml.DependencyObject),
+				type: typeof(global::Windows.UI.Xaml.DependencyObject),
 				getter: new global::Uno.UI.DataBinding.PropertyGetterHandler(GetTemplatedParent),
 				setter: new global::Uno.UI.DataBinding.PropertySetterHandler(SetTemplatedParent)
 			);

@@ -27,21 +27,21 @@ namespace CodeNames.Uno.Droid
 
 			dataType.AddProperty(
 				name: "Binding",
-				propertyType: typeof(object),
+				type: typeof(object),
 				getter: new global::Uno.UI.DataBinding.PropertyGetterHandler(GetBinding),
 				setter: new global::Uno.UI.DataBinding.PropertySetterHandler(SetBinding)
 			);
 
 			dataType.AddProperty(
 				name: "ComparisonCondition",
-				propertyType: typeof(global::Microsoft.Xaml.Interactions.Core.ComparisonConditionType),
+				type: typeof(global::Microsoft.Xaml.Interactions.Core.ComparisonConditionType),
 				getter: new global::Uno.UI.DataBinding.PropertyGetterHandler(GetComparisonCondition),
 				setter: new global::Uno.UI.DataBinding.PropertySetterHandler(SetComparisonCondition)
 			);
 
 			dataType.AddProperty(
 				name: "Value",
-				propertyType: typeof(object),
+				type: typeof(object),
 				getter: new global::Uno.UI.DataBinding.PropertyGetterHandler(GetValue),
 				setter: new global::Uno.UI.DataBinding.PropertySetterHandler(SetValue)
 			);

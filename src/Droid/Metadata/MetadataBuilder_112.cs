@@ -22,7 +22,7 @@ namespace CodeNames.Uno.Droid
 
 			dataType.AddProperty(
 				name: "Actions",
-				propertyType: typeof(global::Microsoft.Xaml.Interactivity.ActionCollection),
+				type: typeof(global::Microsoft.Xaml.Interactivity.ActionCollection),
 				getter: new global::Uno.UI.DataBinding.PropertyGetterHandler(GetActions),
 				setter: new global::Uno.UI.DataBinding.PropertySetterHandler(SetActions)
 			);

@@ -27,14 +27,14 @@ namespace CodeNames.Uno.Droid
 
 			dataType.AddProperty(
 				name: "EventName",
-				propertyType: typeof(string),
+				type: typeof(string),
 				getter: new global::Uno.UI.DataBinding.PropertyGetterHandler(GetEventName),
 				setter: new global::Uno.UI.DataBinding.PropertySetterHandler(SetEventName)
 			);
 
 			dataType.AddProperty(
 				name: "SourceObject",
-				propertyType: typeof(object),
+				type: typeof(object),
 				getter: new global::Uno.UI.DataBinding.PropertyGetterHandler(GetSourceObject),
 				setter: new global::Uno.UI.DataBinding.PropertySetterHandler(SetSourceObject)
 			);

@@ -5,7 +5,6 @@ using Uno.UI;
 using Uno.UI.Controls;
 using Uno.UI.DataBinding;
 using Uno.UI.Xaml;
-using Uno.UI.Xaml.Controls;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Controls.Primitives;
 using Windows.UI.Xaml.Data;

@@ -19,7 +19,7 @@ namespace CodeNames.Uno.Droid
 		
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
-			var builder = parent ?? new global::Uno.UI.DataBinding.BindableType(typeId: 5, type: typeof(global::Windows.UI.Xaml.Automation.Peers.AutomationPeer));
+			var builder = parent ?? new global::Uno.UI.DataBinding.BindableType(typeIndex: 5, type: typeof(global::Windows.UI.Xaml.Automation.Peers.AutomationPeer));
 			if (parent == null)
 			{
 				builder.AddActivator(CreateInstance);

@@ -18,7 +18,7 @@ namespace CodeNames.Uno.Droid
 		
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
-			var builder = parent ?? new global::Uno.UI.DataBinding.BindableType(typeId: 6, type: typeof(global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer));
+			var builder = parent ?? new global::Uno.UI.DataBinding.BindableType(typeIndex: 6, type: typeof(global::Windows.UI.Xaml.Automation.Peers.FrameworkElementAutomationPeer));
 			global::CodeNames.Uno.Droid.MetadataBuilder_067.Build(builder);
 			if (parent == null)
 			{

@@ -19,7 +19,7 @@ namespace CodeNames.Uno.Droid
 		
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
-			var builder = parent ?? new global::Uno.UI.DataBinding.BindableType(typeId: 12, type: typeof(global::Microsoft.Toolkit.Uwp.UI.Controls.RadialGaugeAutomationPeer));
+			var builder = parent ?? new global::Uno.UI.DataBinding.BindableType(typeIndex: 12, type: typeof(global::Microsoft.Toolkit.Uwp.UI.Controls.RadialGaugeAutomationPeer));
 			global::CodeNames.Uno.Droid.MetadataBuilder_066.Build(builder);
 			builder.AddProperty("IsReadOnly", typeof(global::System.Boolean), GetIsReadOnly, null);
 			builder.AddProperty("LargeChange", typeof(global::System.Double), GetLargeChange, null);

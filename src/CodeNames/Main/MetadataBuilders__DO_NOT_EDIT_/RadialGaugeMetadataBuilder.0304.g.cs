@@ -18,7 +18,7 @@ namespace CodeNames.Uno.Droid
 		
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
-			var builder = parent ?? new global::Uno.UI.DataBinding.BindableType(typeId: 352, type: typeof(global::Microsoft.Toolkit.Uwp.UI.Controls.RadialGauge));
+			var builder = parent ?? new global::Uno.UI.DataBinding.BindableType(typeIndex: 352, type: typeof(global::Microsoft.Toolkit.Uwp.UI.Controls.RadialGauge));
 			global::CodeNames.Uno.Droid.MetadataBuilder_026.Build(builder);
 			if (parent == null)
 			{

@@ -2,7 +2,6 @@ using Windows.Foundation;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Data;
 using Windows.UI.Xaml.Media;
-using Uno.UI.Core;
 using Uno.UI.DataBinding;
 using WUXM = Windows.UI.Xaml.Media;
 

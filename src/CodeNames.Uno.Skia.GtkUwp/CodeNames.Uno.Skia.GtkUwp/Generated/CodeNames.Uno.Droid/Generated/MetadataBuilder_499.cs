@@ -26,8 +26,8 @@ namespace CodeNames.Uno.Droid
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var me = parent ?? new global::Uno.UI.DataBinding.BindableType(
-				typeId: 4,
-				originalType: typeof(global::Windows.UI.Xaml.Controls.Maps.MapCustomExperience)
+				typeIndex: 4,
+				type: typeof(global::Windows.UI.Xaml.Controls.Maps.MapCustomExperience)
 			);
 			if (parent == null)
 			{

@@ -26,8 +26,8 @@ namespace CodeNames.Uno.Droid
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var me = parent ?? new global::Uno.UI.DataBinding.BindableType(
-				typeId: 8,
-				originalType: typeof(global::Windows.UI.Xaml.Controls.Maps.MapElementsLayer)
+				typeIndex: 8,
+				type: typeof(global::Windows.UI.Xaml.Controls.Maps.MapElementsLayer)
 			);
 			global::CodeNames.Uno.Droid.MetadataBuilder_502.Build(me);
 			if (parent == null)

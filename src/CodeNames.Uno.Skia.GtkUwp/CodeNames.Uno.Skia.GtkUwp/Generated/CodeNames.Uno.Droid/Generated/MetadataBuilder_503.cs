@@ -26,10 +26,10 @@ namespace CodeNames.Uno.Droid
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var me = parent ?? new global::Uno.UI.DataBinding.BindableType(
-				typeId: 16,
-				originalType: typeof(global::Windows.UI.Xaml.Controls.Maps.MapIcon)
+				typeIndex: 16,
+				type: typeof(global::Windows.UI.Xaml.Controls.Maps.MapIcon)
 			);
-			global::CodeNames.Uno.Droid.MetadataBuilder_496.Build(me);
+			global::CodeNames.Uno.Droid.BindableMetadataProvider.MetadataBuilder_496.Build(me);
 			if (parent == null)
 			{
 				me.AddActivator(CreateInstance);

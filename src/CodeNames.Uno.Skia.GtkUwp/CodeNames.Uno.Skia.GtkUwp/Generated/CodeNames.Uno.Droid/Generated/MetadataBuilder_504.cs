@@ -26,8 +26,8 @@ namespace CodeNames.Uno.Droid
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var me = parent ?? new global::Uno.UI.DataBinding.BindableType(
-				typeId: 6,
-				originalType: typeof(global::Windows.UI.Xaml.Controls.Maps.MapInputEventArgs)
+				typeIndex: 6,
+				type: typeof(global::Windows.UI.Xaml.Controls.Maps.MapInputEventArgs)
 			);
 			if (parent == null)
 			{

@@ -10,7 +10,7 @@ namespace CodeNames.Uno.Droid
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var returnType = parent ?? new global::Uno.UI.DataBinding.BindableType(
-			id: 341, type: typeof(Windows.UI.Xaml.Controls.HyperlinkButton) 			);
+			typeIndex: 341, type: typeof(Windows.UI.Xaml.Controls.HyperlinkButton) 			);
 
 			global::CodeNames.Uno.Droid.MetadataBuilder_089.Build(returnType);
 

@@ -10,7 +10,7 @@ namespace CodeNames.Uno.Droid
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var returnType = parent ?? new global::Uno.UI.DataBinding.BindableType(
-			id: 302, type: typeof(Windows.UI.Xaml.Controls.IconSourceElement) 			);
+			typeIndex: 302, type: typeof(Windows.UI.Xaml.Controls.IconSourceElement) 			);
 
 			global::CodeNames.Uno.Droid.MetadataBuilder_309.Build(returnType);
 

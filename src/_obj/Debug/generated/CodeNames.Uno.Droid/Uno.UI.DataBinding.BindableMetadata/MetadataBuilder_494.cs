@@ -9,7 +9,7 @@ namespace CodeNames.Uno.Droid {
 
 			internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 			{
-				var typeInfo = parent ?? new global::Uno.UI.DataBinding.BindableType(typeId: 5, type: typeof(global::Windows.UI.Xaml.Controls.Maps.LocalMapTileDataSource));
+				var typeInfo = parent ?? new global::Uno.UI.DataBinding.BindableType(typeIndex: 5, type: typeof(global::Windows.UI.Xaml.Controls.Maps.LocalMapTileDataSource));
 
 				MetadataBuilder_492.Build(typeInfo);
 

@@ -9,7 +9,7 @@ namespace CodeNames.Uno.Droid {
 
 			internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 			{
-				var typeInfo = parent ?? new global::Uno.UI.DataBinding.BindableType(typeId: 11, type: typeof(global::Windows.UI.Xaml.Controls.Maps.MapElement));
+				var typeInfo = parent ?? new global::Uno.UI.DataBinding.BindableType(typeIndex: 11, type: typeof(global::Windows.UI.Xaml.Controls.Maps.MapElement));
 
 
 				if(parent == null)

@@ -9,7 +9,7 @@ namespace CodeNames.Uno.Droid {
 
 			internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 			{
-				var typeInfo = parent ?? new global::Uno.UI.DataBinding.BindableType(typeId: 9, type: typeof(global::Windows.UI.Xaml.Controls.Maps.MapCamera));
+				var typeInfo = parent ?? new global::Uno.UI.DataBinding.BindableType(typeIndex: 9, type: typeof(global::Windows.UI.Xaml.Controls.Maps.MapCamera));
 				typeInfo
 					.AddProperty("Roll", typeof(global::System.Double), GetRoll, SetRoll)
 					.AddProperty("Pitch", typeof(global::System.Double), GetPitch, SetPitch)

@@ -20,7 +20,7 @@ namespace CodeNames.Uno.Droid
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var type = parent ?? new global::Uno.UI.DataBinding.BindableType(
-				bindableTypeIndex: 351, // CodeNames.Uno.Bindable.<Windows-UI-Xaml-Controls-InkToolbarPenButton_MetadataBuilder>.CreateMetadataProvider.Found.#0,
+				typeIndex: 351, // CodeNames.Uno.Bindable.<Windows-UI-Xaml-Controls-InkToolbarPenButton_MetadataBuilder>.CreateMetadataProvider.Found.#0,
 				type: typeof (global::Windows.UI.Xaml.Controls.InkToolbarPenButton)//#userType
 				);
 

@@ -19,7 +19,7 @@ namespace CodeNames.Uno.Droid
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
 			var type = parent ?? new global::Uno.UI.DataBinding.BindableType(
-				bindableTypeIndex: 343, // CodeNames.Uno.Bindable.<Windows-UI-Xaml-Controls-RadioButton_MetadataBuilder>.CreateMetadataProvider.Found.#0,
+				typeIndex: 343, // CodeNames.Uno.Bindable.<Windows-UI-Xaml-Controls-RadioButton_MetadataBuilder>.CreateMetadataProvider.Found.#0,
 				type: typeof (global::Windows.UI.Xaml.Controls.RadioButton)//#userType
 				);
 

@@ -23,43 +23,43 @@ namespace CodeNames.Uno.Droid
 			type.AddProperty(
 				"NewTime",
 				typeof(global::System.TimeSpan),
-				get: (instance, precedence) => ((global::Windows.UI.Xaml.Controls.TimePickedEventArgs)instance).NewTime,
-				set: null
+				getter: (instance, precedence) => ((global::Windows.UI.Xaml.Controls.TimePickedEventArgs)instance).NewTime,
+				setter: null
 			);
 
 			type.AddProperty(
 				"OldTime",
 				typeof(global::System.TimeSpan),
-				get: (instance, precedence) => ((global::Windows.UI.Xaml.Controls.TimePickedEventArgs)instance).OldTime,
-				set: null
+				getter: (instance, precedence) => ((global::Windows.UI.Xaml.Controls.TimePickedEventArgs)instance).OldTime,
+				setter: null
 			);
 
 			type.AddProperty(
 				"Dispatcher",
 				typeof(global::Windows.UI.Core.CoreDispatcher),
-				get: (instance, precedence) => ((global::Windows.UI.Xaml.Controls.TimePickedEventArgs)instance).Dispatcher,
-				set: null
+				getter: (instance, precedence) => ((global::Windows.UI.Xaml.Controls.TimePickedEventArgs)instance).Dispatcher,
+				setter: null
 			);
 
 			type.AddProperty(
 				"IsStoreInitialized",
 				typeof(global::System.Boolean),
-				get: (instance, precedence) => ((global::Windows.UI.Xaml.Controls.TimePickedEventArgs)instance).IsStoreInitialized,
-				set: null
+				getter: (instance, precedence) => ((global::Windows.UI.Xaml.Controls.TimePickedEventArgs)instance).IsStoreInitialized,
+				setter: null
 			);
 
 			type.AddProperty(
 				"DataContext",
 				typeof(global::System.Object),
-				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePickedEventArgs.DataContextProperty, precedence),
-				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePickedEventArgs.DataContextProperty, value, precedence)
+				getter: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePickedEventArgs.DataContextProperty, precedence),
+				setter: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePickedEventArgs.DataContextProperty, value, precedence)
 			);
 
 			type.AddProperty(
 				"TemplatedParent",
 				typeof(global::Windows.UI.Xaml.DependencyObject),
-				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePickedEventArgs.TemplatedParentProperty, precedence),
-				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePickedEventArgs.TemplatedParentProperty, value, precedence)
+				getter: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePickedEventArgs.TemplatedParentProperty, precedence),
+				setter: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePickedEventArgs.TemplatedParentProperty, value, precedence)
 			);
 
 			return type;

@@ -25,57 +25,57 @@ namespace CodeNames.Uno.Droid
 			type.AddProperty(
 				"Time",
 				typeof(global::System.TimeSpan),
-				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.TimeProperty, precedence),
-				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.TimeProperty, value, precedence)
+				getter: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.TimeProperty, precedence),
+				setter: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.TimeProperty, value, precedence)
 			);
 
 			type.AddProperty(
 				"MinuteIncrement",
 				typeof(global::System.Int32),
-				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.MinuteIncrementProperty, precedence),
-				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.MinuteIncrementProperty, value, precedence)
+				getter: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.MinuteIncrementProperty, precedence),
+				setter: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.MinuteIncrementProperty, value, precedence)
 			);
 
 			type.AddProperty(
 				"FlyoutPlacement",
 				typeof(global::Windows.UI.Xaml.Controls.Primitives.FlyoutPlacementMode),
-				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.FlyoutPlacementProperty, precedence),
-				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.FlyoutPlacementProperty, value, precedence)
+				getter: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.FlyoutPlacementProperty, precedence),
+				setter: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.FlyoutPlacementProperty, value, precedence)
 			);
 
 			type.AddProperty(
 				"ClockIdentifier",
 				typeof(global::System.String),
-				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.ClockIdentifierProperty, precedence),
-				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.ClockIdentifierProperty, value, precedence)
+				getter: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.ClockIdentifierProperty, precedence),
+				setter: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.ClockIdentifierProperty, value, precedence)
 			);
 
 			type.AddProperty(
 				"Header",
 				typeof(global::System.Object),
-				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.HeaderProperty, precedence),
-				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.HeaderProperty, value, precedence)
+				getter: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.HeaderProperty, precedence),
+				setter: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.HeaderProperty, value, precedence)
 			);
 
 			type.AddProperty(
 				"HeaderTemplate",
 				typeof(global::Windows.UI.Xaml.DataTemplate),
-				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.HeaderTemplateProperty, precedence),
-				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.HeaderTemplateProperty, value, precedence)
+				getter: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.HeaderTemplateProperty, precedence),
+				setter: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.HeaderTemplateProperty, value, precedence)
 			);
 
 			type.AddProperty(
 				"LightDismissOverlayMode",
 				typeof(global::Windows.UI.Xaml.Controls.LightDismissOverlayMode),
-				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.LightDismissOverlayModeProperty, precedence),
-				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.LightDismissOverlayModeProperty, value, precedence)
+				getter: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.LightDismissOverlayModeProperty, precedence),
+				setter: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.LightDismissOverlayModeProperty, value, precedence)
 			);
 
 			type.AddProperty(
 				"SelectedTime",
 				typeof(global::System.Nullable<global::System.TimeSpan>),
-				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.SelectedTimeProperty, precedence),
-				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.SelectedTimeProperty, value, precedence)
+				getter: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.SelectedTimeProperty, precedence),
+				setter: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePicker.SelectedTimeProperty, value, precedence)
 			);
 
 			return type;

@@ -25,22 +25,22 @@ namespace CodeNames.Uno.Droid
 			type.AddProperty(
 				"Time",
 				typeof(global::System.TimeSpan),
-				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePickerFlyout.TimeProperty, precedence),
-				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePickerFlyout.TimeProperty, value, precedence)
+				getter: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePickerFlyout.TimeProperty, precedence),
+				setter: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePickerFlyout.TimeProperty, value, precedence)
 			);
 
 			type.AddProperty(
 				"MinuteIncrement",
 				typeof(global::System.Int32),
-				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePickerFlyout.MinuteIncrementProperty, precedence),
-				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePickerFlyout.MinuteIncrementProperty, value, precedence)
+				getter: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePickerFlyout.MinuteIncrementProperty, precedence),
+				setter: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePickerFlyout.MinuteIncrementProperty, value, precedence)
 			);
 
 			type.AddProperty(
 				"ClockIdentifier",
 				typeof(global::System.String),
-				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePickerFlyout.ClockIdentifierProperty, precedence),
-				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePickerFlyout.ClockIdentifierProperty, value, precedence)
+				getter: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.TimePickerFlyout.ClockIdentifierProperty, precedence),
+				setter: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.TimePickerFlyout.ClockIdentifierProperty, value, precedence)
 			);
 
 			return type;

@@ -25,8 +25,8 @@ namespace CodeNames.Uno.Droid
 			type.AddProperty(
 				"IsChecked",
 				typeof(global::System.Boolean),
-				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ToggleMenuFlyoutItem.IsCheckedProperty, precedence),
-				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ToggleMenuFlyoutItem.IsCheckedProperty, value, precedence)
+				getter: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ToggleMenuFlyoutItem.IsCheckedProperty, precedence),
+				setter: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ToggleMenuFlyoutItem.IsCheckedProperty, value, precedence)
 			);
 
 			return type;

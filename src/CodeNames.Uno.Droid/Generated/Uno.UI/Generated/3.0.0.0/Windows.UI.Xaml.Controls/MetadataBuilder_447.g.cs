@@ -25,8 +25,8 @@ namespace CodeNames.Uno.Droid
 			type.AddProperty(
 				"IsChecked",
 				typeof(global::System.Boolean),
-				get: (instance, precedence) => ((global::Windows.UI.Xaml.Controls.ToggleSplitButton)instance).IsChecked,
-				set: (instance, value, precedence) => { if(value != null) { ((global::Windows.UI.Xaml.Controls.ToggleSplitButton)instance).IsChecked = (bool)value; } }
+				getter: (instance, precedence) => ((global::Windows.UI.Xaml.Controls.ToggleSplitButton)instance).IsChecked,
+				setter: (instance, value, precedence) => { if(value != null) { ((global::Windows.UI.Xaml.Controls.ToggleSplitButton)instance).IsChecked = (bool)value; } }
 			);
 
 			return type;

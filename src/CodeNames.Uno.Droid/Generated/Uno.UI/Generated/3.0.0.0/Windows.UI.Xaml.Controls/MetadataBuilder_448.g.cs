@@ -20,15 +20,15 @@ namespace CodeNames.Uno.Droid
 			type.AddProperty(
 				"ExpandCollapseState",
 				typeof(global::Windows.UI.Xaml.Automation.ExpandCollapseState),
-				get: (instance, precedence) => ((global::Windows.UI.Xaml.Controls.ToggleSplitButtonAutomationPeer)instance).ExpandCollapseState,
-				set: null
+				getter: (instance, precedence) => ((global::Windows.UI.Xaml.Controls.ToggleSplitButtonAutomationPeer)instance).ExpandCollapseState,
+				setter: null
 			);
 
 			type.AddProperty(
 				"ToggleState",
 				typeof(global::Windows.UI.Xaml.Automation.ToggleState),
-				get: (instance, precedence) => ((global::Windows.UI.Xaml.Controls.ToggleSplitButtonAutomationPeer)instance).ToggleState,
-				set: null
+				getter: (instance, precedence) => ((global::Windows.UI.Xaml.Controls.ToggleSplitButtonAutomationPeer)instance).ToggleState,
+				setter: null
 			);
 
 			return type;

@@ -25,57 +25,57 @@ namespace CodeNames.Uno.Droid
 			type.AddProperty(
 				"TemplateSettings",
 				typeof(global::Windows.UI.Xaml.Controls.Primitives.ToggleSwitchTemplateSettings),
-				get: (instance, precedence) => ((global::Windows.UI.Xaml.Controls.ToggleSwitch)instance).TemplateSettings,
-				set: null
+				getter: (instance, precedence) => ((global::Windows.UI.Xaml.Controls.ToggleSwitch)instance).TemplateSettings,
+				setter: null
 			);
 
 			type.AddProperty(
 				"IsOn",
 				typeof(global::System.Boolean),
-				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ToggleSwitch.IsOnProperty, precedence),
-				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ToggleSwitch.IsOnProperty, value, precedence)
+				getter: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ToggleSwitch.IsOnProperty, precedence),
+				setter: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ToggleSwitch.IsOnProperty, value, precedence)
 			);
 
 			type.AddProperty(
 				"OnContentTemplate",
 				typeof(global::Windows.UI.Xaml.DataTemplate),
-				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ToggleSwitch.OnContentTemplateProperty, precedence),
-				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ToggleSwitch.OnContentTemplateProperty, value, precedence)
+				getter: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ToggleSwitch.OnContentTemplateProperty, precedence),
+				setter: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ToggleSwitch.OnContentTemplateProperty, value, precedence)
 			);
 
 			type.AddProperty(
 				"OffContentTemplate",
 				typeof(global::Windows.UI.Xaml.DataTemplate),
-				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ToggleSwitch.OffContentTemplateProperty, precedence),
-				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ToggleSwitch.OffContentTemplateProperty, value, precedence)
+				getter: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ToggleSwitch.OffContentTemplateProperty, precedence),
+				setter: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ToggleSwitch.OffContentTemplateProperty, value, precedence)
 			);
 
 			type.AddProperty(
 				"HeaderTemplate",
 				typeof(global::Windows.UI.Xaml.DataTemplate),
-				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ToggleSwitch.HeaderTemplateProperty, precedence),
-				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ToggleSwitch.HeaderTemplateProperty, value, precedence)
+				getter: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ToggleSwitch.HeaderTemplateProperty, precedence),
+				setter: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ToggleSwitch.HeaderTemplateProperty, value, precedence)
 			);
 
 			type.AddProperty(
 				"OnContent",
 				typeof(global::System.Object),
-				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ToggleSwitch.OnContentProperty, precedence),
-				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ToggleSwitch.OnContentProperty, value, precedence)
+				getter: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ToggleSwitch.OnContentProperty, precedence),
+				setter: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ToggleSwitch.OnContentProperty, value, precedence)
 			);
 
 			type.AddProperty(
 				"OffContent",
 				typeof(global::System.Object),
-				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ToggleSwitch.OffContentProperty, precedence),
-				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ToggleSwitch.OffContentProperty, value, precedence)
+				getter: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ToggleSwitch.OffContentProperty, precedence),
+				setter: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ToggleSwitch.OffContentProperty, value, precedence)
 			);
 
 			type.AddProperty(
 				"Header",
 				typeof(global::System.Object),
-				get: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ToggleSwitch.HeaderProperty, precedence),
-				set: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ToggleSwitch.HeaderProperty, value, precedence)
+				getter: (instance, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, global::Windows.UI.Xaml.Controls.ToggleSwitch.HeaderProperty, precedence),
+				setter: (instance, value, precedence) => global::Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, global::Windows.UI.Xaml.Controls.ToggleSwitch.HeaderProperty, value, precedence)
 			);
 
 			return type;

@@ -21,8 +21,8 @@ namespace CodeNames.Uno.Droid {
         internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent) {
             global::Uno.UI.DataBinding.BindableType type;
             type = parent ?? new global::Uno.UI.DataBinding.BindableType(
-                    typeId: 356,
-                    systemType: typeof(global::Windows.UI.Xaml.Controls.Pivot)
+                    typeIndex: 356,
+                    type: typeof(global::Windows.UI.Xaml.Controls.Pivot)
                 );
             MetadataBuilder_025.Build(type);
             if(parent == null)

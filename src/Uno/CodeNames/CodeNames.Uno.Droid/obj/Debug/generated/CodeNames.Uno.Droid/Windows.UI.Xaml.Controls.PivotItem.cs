@@ -21,8 +21,8 @@ namespace CodeNames.Uno.Droid {
         internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent) {
             global::Uno.UI.DataBinding.BindableType type;
             type = parent ?? new global::Uno.UI.DataBinding.BindableType(
-                    typeId: 336,
-                    systemType: typeof(global::Windows.UI.Xaml.Controls.PivotItem)
+                    typeIndex: 336,
+                    type: typeof(global::Windows.UI.Xaml.Controls.PivotItem)
                 );
             MetadataBuilder_036.Build(type);
             if(parent == null)
