@@ -1,5 +1,4 @@
 // Stand-in for the Windows Community Toolkit and XAML Behaviors (Microsoft.Toolkit.Uwp.UI.Extensions.Markup): the types and members that the builders call, written from their calls.
-using Windows.UI.Xaml;
 
 namespace Microsoft.Toolkit.Uwp.UI.Extensions.Markup
 {

@@ -1,5 +1,4 @@
 // Stand-in for Uno.UI (Uno.UI.Xaml): the types and members that the builders call, written from their calls.
-using Windows.UI.Xaml;
 
 namespace Uno.UI.Xaml
 {

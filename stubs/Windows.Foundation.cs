@@ -1,5 +1,4 @@
 // Stand-in for Uno.UI (Windows.Foundation): the types and members that the builders call, written from their calls.
-using Windows.UI.Xaml;
 
 namespace Windows.Foundation
 {

@@ -1,5 +1,4 @@
 // Stand-in for Uno.UI (Windows.UI.Xaml.Markup): the types and members that the builders call, written from their calls.
-using Windows.UI.Xaml;
 
 namespace Windows.UI.Xaml.Markup
 {
