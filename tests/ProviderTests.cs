@@ -51,7 +51,7 @@ namespace CodeNames.Uno.Droid.Tests
 		}
 
 		[Fact]
-		public void Metadata_holds_the_base_types_properties()
+		public void Metadata_holds_the_base_types_properties_and_its_own_registration_wins()
 		{
 			var type = _provider.GetBindableTypeByType(typeof(MainPage));
 
@@ -61,6 +61,8 @@ namespace CodeNames.Uno.Droid.Tests
 			Assert.NotNull(type.GetProperty("DataContext"));
 			Assert.NotNull(type.GetProperty("AccessibilityClassName"));
 			Assert.Null(type.GetProperty("Missing"));
+			var button = _provider.GetBindableTypeByFullName("Windows.UI.Xaml.Controls.BindableButtonEx");
+			Assert.Equal(typeof(global::Windows.UI.Xaml.Media.Brush), button.GetProperty("Foreground").PropertyType);
 		}
 
 		[Fact]

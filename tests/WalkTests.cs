@@ -25,6 +25,7 @@ namespace CodeNames.Uno.Droid.Tests
 			{
 				var built = (IBindableType)builder.GetMethod("Build", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes).Invoke(null, null);
 				Assert.Same(built.Type, _provider.GetBindableTypeByType(built.Type)?.Type);
+				Assert.Same(built.Type, _provider.GetBindableTypeByFullName(built.Type.FullName)?.Type);
 			});
 		}
 
