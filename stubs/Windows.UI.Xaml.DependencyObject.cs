@@ -20,11 +20,8 @@ namespace Windows.UI.Xaml
 	{
 		public DependencyProperty(string name, Type propertyType)
 		{
-			Name = name;
 			PropertyType = propertyType;
 		}
-
-		public string Name { get; }
 
 		public Type PropertyType { get; }
 
