@@ -190,7 +190,10 @@ namespace CodeNames.Uno.Droid
 		/// </summary>
 		private static void SetBreakStrategy(object instance, object value, DependencyPropertyValuePrecedences? precedence)
 		{
-			((global::Android.Widget.TextView)instance).BreakStrategy = (global::Android.Text.BreakStrategy)value;
+			if (value != null)
+			{
+				((global::Android.Widget.TextView)instance).BreakStrategy = (global::Android.Text.BreakStrategy)value;
+			}
 		}
 
 		/// <summary>
