@@ -2,7 +2,7 @@
 
 namespace Android.Text
 {
-	public partial class BreakStrategy { }
+	public enum BreakStrategy { }
 	public enum HyphenationFrequency { }
 	public interface IEditable { }
 	public interface ITextDirectionHeuristic { }
