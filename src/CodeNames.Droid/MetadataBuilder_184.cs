@@ -310,7 +310,7 @@ namespace CodeNames.Uno.Droid
 
         private static void SetItemsSource(object instance, object value, DependencyPropertyValuePrecedences? precedence)
         {
-            ((global::Uno.UI.Controls.Legacy.HorizontalGridView)instance).ItemsSource = (object)value;
+            ((global::Uno.UI.Controls.Legacy.HorizontalGridView)instance).ItemsSource = value;
         }
 
         private static object GetItemTemplate(object instance, DependencyPropertyValuePrecedences? precedence)

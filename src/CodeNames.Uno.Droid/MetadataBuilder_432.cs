@@ -41,7 +41,7 @@ namespace CodeNames.Uno.Droid
 		}
 		private static void SetScrollOwner(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{
-			((global::Windows.UI.Xaml.Controls.VirtualizingPanel)instance).ScrollOwner = (object)value;
+			((global::Windows.UI.Xaml.Controls.VirtualizingPanel)instance).ScrollOwner = value;
 		}
 		private static object GetViewportHeight(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 		{

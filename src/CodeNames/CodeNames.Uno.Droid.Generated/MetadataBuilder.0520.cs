@@ -30,7 +30,7 @@ namespace CodeNames.Uno.Droid
 		private static object GetScrollOwner(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 			=> ((Windows.UI.Xaml.Controls.Primitives.CarouselPanel)instance).ScrollOwner;
 		private static void SetScrollOwner(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
-			=> ((Windows.UI.Xaml.Controls.Primitives.CarouselPanel)instance).ScrollOwner = (object)value;
+			=> ((Windows.UI.Xaml.Controls.Primitives.CarouselPanel)instance).ScrollOwner = value;
 		private static object GetCanVerticallyScroll(object instance, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)
 			=> ((Windows.UI.Xaml.Controls.Primitives.CarouselPanel)instance).CanVerticallyScroll;
 		private static void SetCanVerticallyScroll(object instance, object value, global::Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence)

@@ -71,7 +71,7 @@ namespace CodeNames.Uno.Droid
 			=> ((global::Windows.UI.Xaml.Controls.ScrollContentPresenter)instance).ScrollOwner;
 
 		private static void SetScrollOwner(object instance, object value, DependencyPropertyValuePrecedences? precedence)
-			=> ((global::Windows.UI.Xaml.Controls.ScrollContentPresenter)instance).ScrollOwner = (object)value;
+			=> ((global::Windows.UI.Xaml.Controls.ScrollContentPresenter)instance).ScrollOwner = value;
 
 		private static object GetCanVerticallyScroll(object instance, DependencyPropertyValuePrecedences? precedence)
 			=> ((global::Windows.UI.Xaml.Controls.ScrollContentPresenter)instance).CanVerticallyScroll;
@@ -192,145 +192,145 @@ namespace CodeNames.Uno.Droid
 			=> (object)(instance as DependencyObject).GetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.BackgroundProperty, precedence);
 
 		private static void SetBackground(object instance, object value, DependencyPropertyValuePrecedences? precedence)
-			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.BackgroundProperty, (object)value, precedence);
+			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.BackgroundProperty, value, precedence);
 
 		private static object GetOpacity(object instance, DependencyPropertyValuePrecedences? precedence)
 			=> (object)(instance as DependencyObject).GetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.OpacityProperty, precedence);
 
 		private static void SetOpacity(object instance, object value, DependencyPropertyValuePrecedences? precedence)
-			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.OpacityProperty, (object)value, precedence);
+			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.OpacityProperty, value, precedence);
 
 		private static object GetStyle(object instance, DependencyPropertyValuePrecedences? precedence)
 			=> (object)(instance as DependencyObject).GetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.StyleProperty, precedence);
 
 		private static void SetStyle(object instance, object value, DependencyPropertyValuePrecedences? precedence)
-			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.StyleProperty, (object)value, precedence);
+			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.StyleProperty, value, precedence);
 
 		private static object GetIsEnabled(object instance, DependencyPropertyValuePrecedences? precedence)
 			=> (object)(instance as DependencyObject).GetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.IsEnabledProperty, precedence);
 
 		private static void SetIsEnabled(object instance, object value, DependencyPropertyValuePrecedences? precedence)
-			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.IsEnabledProperty, (object)value, precedence);
+			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.IsEnabledProperty, value, precedence);
 
 		private static object GetIsHitTestVisible(object instance, DependencyPropertyValuePrecedences? precedence)
 			=> (object)(instance as DependencyObject).GetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.IsHitTestVisibleProperty, precedence);
 
 		private static void SetIsHitTestVisible(object instance, object value, DependencyPropertyValuePrecedences? precedence)
-			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.IsHitTestVisibleProperty, (object)value, precedence);
+			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.IsHitTestVisibleProperty, value, precedence);
 
 		private static object GetVisibility(object instance, DependencyPropertyValuePrecedences? precedence)
 			=> (object)(instance as DependencyObject).GetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.VisibilityProperty, precedence);
 
 		private static void SetVisibility(object instance, object value, DependencyPropertyValuePrecedences? precedence)
-			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.VisibilityProperty, (object)value, precedence);
+			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.VisibilityProperty, value, precedence);
 
 		private static object GetName(object instance, DependencyPropertyValuePrecedences? precedence)
 			=> (object)(instance as DependencyObject).GetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.NameProperty, precedence);
 
 		private static void SetName(object instance, object value, DependencyPropertyValuePrecedences? precedence)
-			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.NameProperty, (object)value, precedence);
+			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.NameProperty, value, precedence);
 
 		private static object GetMargin(object instance, DependencyPropertyValuePrecedences? precedence)
 			=> (object)(instance as DependencyObject).GetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.MarginProperty, precedence);
 
 		private static void SetMargin(object instance, object value, DependencyPropertyValuePrecedences? precedence)
-			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.MarginProperty, (object)value, precedence);
+			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.MarginProperty, value, precedence);
 
 		private static object GetHorizontalAlignment(object instance, DependencyPropertyValuePrecedences? precedence)
 			=> (object)(instance as DependencyObject).GetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.HorizontalAlignmentProperty, precedence);
 
 		private static void SetHorizontalAlignment(object instance, object value, DependencyPropertyValuePrecedences? precedence)
-			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.HorizontalAlignmentProperty, (object)value, precedence);
+			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.HorizontalAlignmentProperty, value, precedence);
 
 		private static object GetVerticalAlignment(object instance, DependencyPropertyValuePrecedences? precedence)
 			=> (object)(instance as DependencyObject).GetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.VerticalAlignmentProperty, precedence);
 
 		private static void SetVerticalAlignment(object instance, object value, DependencyPropertyValuePrecedences? precedence)
-			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.VerticalAlignmentProperty, (object)value, precedence);
+			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.VerticalAlignmentProperty, value, precedence);
 
 		private static object GetWidth(object instance, DependencyPropertyValuePrecedences? precedence)
 			=> (object)(instance as DependencyObject).GetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.WidthProperty, precedence);
 
 		private static void SetWidth(object instance, object value, DependencyPropertyValuePrecedences? precedence)
-			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.WidthProperty, (object)value, precedence);
+			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.WidthProperty, value, precedence);
 
 		private static object GetHeight(object instance, DependencyPropertyValuePrecedences? precedence)
 			=> (object)(instance as DependencyObject).GetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.HeightProperty, precedence);
 
 		private static void SetHeight(object instance, object value, DependencyPropertyValuePrecedences? precedence)
-			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.HeightProperty, (object)value, precedence);
+			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.HeightProperty, value, precedence);
 
 		private static object GetMinWidth(object instance, DependencyPropertyValuePrecedences? precedence)
 			=> (object)(instance as DependencyObject).GetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.MinWidthProperty, precedence);
 
 		private static void SetMinWidth(object instance, object value, DependencyPropertyValuePrecedences? precedence)
-			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.MinWidthProperty, (object)value, precedence);
+			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.MinWidthProperty, value, precedence);
 
 		private static object GetMinHeight(object instance, DependencyPropertyValuePrecedences? precedence)
 			=> (object)(instance as DependencyObject).GetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.MinHeightProperty, precedence);
 
 		private static void SetMinHeight(object instance, object value, DependencyPropertyValuePrecedences? precedence)
-			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.MinHeightProperty, (object)value, precedence);
+			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.MinHeightProperty, value, precedence);
 
 		private static object GetMaxWidth(object instance, DependencyPropertyValuePrecedences? precedence)
 			=> (object)(instance as DependencyObject).GetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.MaxWidthProperty, precedence);
 
 		private static void SetMaxWidth(object instance, object value, DependencyPropertyValuePrecedences? precedence)
-			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.MaxWidthProperty, (object)value, precedence);
+			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.MaxWidthProperty, value, precedence);
 
 		private static object GetMaxHeight(object instance, DependencyPropertyValuePrecedences? precedence)
 			=> (object)(instance as DependencyObject).GetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.MaxHeightProperty, precedence);
 
 		private static void SetMaxHeight(object instance, object value, DependencyPropertyValuePrecedences? precedence)
-			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.MaxHeightProperty, (object)value, precedence);
+			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.MaxHeightProperty, value, precedence);
 
 		private static object GetTransitions(object instance, DependencyPropertyValuePrecedences? precedence)
 			=> (object)(instance as DependencyObject).GetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.TransitionsProperty, precedence);
 
 		private static void SetTransitions(object instance, object value, DependencyPropertyValuePrecedences? precedence)
-			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.TransitionsProperty, (object)value, precedence);
+			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.TransitionsProperty, value, precedence);
 
 		private static object GetTag(object instance, DependencyPropertyValuePrecedences? precedence)
 			=> (object)(instance as DependencyObject).GetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.TagProperty, precedence);
 
 		private static void SetTag(object instance, object value, DependencyPropertyValuePrecedences? precedence)
-			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.TagProperty, (object)value, precedence);
+			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.TagProperty, value, precedence);
 
 		private static object GetRenderTransform(object instance, DependencyPropertyValuePrecedences? precedence)
 			=> (object)(instance as DependencyObject).GetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.RenderTransformProperty, precedence);
 
 		private static void SetRenderTransform(object instance, object value, DependencyPropertyValuePrecedences? precedence)
-			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.RenderTransformProperty, (object)value, precedence);
+			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.RenderTransformProperty, value, precedence);
 
 		private static object GetRenderTransformOrigin(object instance, DependencyPropertyValuePrecedences? precedence)
 			=> (object)(instance as DependencyObject).GetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.RenderTransformOriginProperty, precedence);
 
 		private static void SetRenderTransformOrigin(object instance, object value, DependencyPropertyValuePrecedences? precedence)
-			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.RenderTransformOriginProperty, (object)value, precedence);
+			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.RenderTransformOriginProperty, value, precedence);
 
 		private static object GetDataContext(object instance, DependencyPropertyValuePrecedences? precedence)
 			=> (object)(instance as DependencyObject).GetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.DataContextProperty, precedence);
 
 		private static void SetDataContext(object instance, object value, DependencyPropertyValuePrecedences? precedence)
-			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.DataContextProperty, (object)value, precedence);
+			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.DataContextProperty, value, precedence);
 
 		private static object GetTemplatedParent(object instance, DependencyPropertyValuePrecedences? precedence)
 			=> (object)(instance as DependencyObject).GetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.TemplatedParentProperty, precedence);
 
 		private static void SetTemplatedParent(object instance, object value, DependencyPropertyValuePrecedences? precedence)
-			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.TemplatedParentProperty, (object)value, precedence);
+			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.TemplatedParentProperty, value, precedence);
 
 		private static object GetCanContentRenderOutsideBounds(object instance, DependencyPropertyValuePrecedences? precedence)
 			=> (object)(instance as DependencyObject).GetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.CanContentRenderOutsideBoundsProperty, precedence);
 
 		private static void SetCanContentRenderOutsideBounds(object instance, object value, DependencyPropertyValuePrecedences? precedence)
-			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.CanContentRenderOutsideBoundsProperty, (object)value, precedence);
+			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.CanContentRenderOutsideBoundsProperty, value, precedence);
 
 		private static object GetSizesContentToTemplatedParent(object instance, DependencyPropertyValuePrecedences? precedence)
 			=> (object)(instance as DependencyObject).GetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.SizesContentToTemplatedParentProperty, precedence);
 
 		private static void SetSizesContentToTemplatedParent(object instance, object value, DependencyPropertyValuePrecedences? precedence)
-			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.SizesContentToTemplatedParentProperty, (object)value, precedence);
+			=> (instance as DependencyObject).SetValue(global::Windows.UI.Xaml.Controls.ScrollContentPresenter.SizesContentToTemplatedParentProperty, value, precedence);
 
 	}
 }
