@@ -22,8 +22,7 @@ namespace CodeNames.Uno.Droid
 		/// </summary>
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
-			var building = parent ?? new global::Uno.UI.DataBinding.BindableType(228, typeof(global::Uno.UI.Controls.Legacy.TwoWayGridView));
-			var res = building;
+			var res = parent ?? new global::Uno.UI.DataBinding.BindableType(228, typeof(global::Uno.UI.Controls.Legacy.TwoWayGridView));
 			global::CodeNames.Uno.Droid.MetadataBuilder_031.Build(res);
 			res.AddProperty("CacheColorHint", typeof(int), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetCacheColorHint), new global::Uno.UI.DataBinding.PropertySetterHandler(SetCacheColorHint));
 			res.AddProperty("CheckedItemCount", typeof(int), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetCheckedItemCount), null);

@@ -22,8 +22,7 @@ namespace CodeNames.Uno.Droid
 		/// </summary>
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
-			var building = parent ?? new global::Uno.UI.DataBinding.BindableType(211, typeof(global::Uno.UI.Controls.BindableView));
-			var res = building;
+			var res = parent ?? new global::Uno.UI.DataBinding.BindableType(211, typeof(global::Uno.UI.Controls.BindableView));
 			global::CodeNames.Uno.Droid.MetadataBuilder_030.Build(res);
 			res.AddProperty("ChildCount", typeof(int), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetChildCount), null);
 			res.AddProperty("LayoutId", typeof(int), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetLayoutId), null);

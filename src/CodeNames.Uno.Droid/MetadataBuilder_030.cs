@@ -22,8 +22,7 @@ namespace CodeNames.Uno.Droid
 		/// </summary>
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
-			var building = parent ?? new global::Uno.UI.DataBinding.BindableType(205, typeof(global::Uno.UI.UnoViewGroup));
-			var res = building;
+			var res = parent ?? new global::Uno.UI.DataBinding.BindableType(205, typeof(global::Uno.UI.UnoViewGroup));
 			global::CodeNames.Uno.Droid.MetadataBuilder_031.Build(res);
 			res.AddProperty("IsManagedLoaded", typeof(bool), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetIsManagedLoaded), new global::Uno.UI.DataBinding.PropertySetterHandler(SetIsManagedLoaded));
 			res.AddProperty("IsNativeLoaded", typeof(bool), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetIsNativeLoaded), null);

@@ -22,8 +22,7 @@ namespace CodeNames.Uno.Droid
 		/// </summary>
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
-			var building = parent ?? new global::Uno.UI.DataBinding.BindableType(202, typeof(global::Android.Views.ViewGroup));
-			var res = building;
+			var res = parent ?? new global::Uno.UI.DataBinding.BindableType(202, typeof(global::Android.Views.ViewGroup));
 			global::CodeNames.Uno.Droid.MetadataBuilder_032.Build(res);
 			res.AddProperty("AlwaysDrawnWithCacheEnabled", typeof(bool), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetAlwaysDrawnWithCacheEnabled), new global::Uno.UI.DataBinding.PropertySetterHandler(SetAlwaysDrawnWithCacheEnabled));
 			res.AddProperty("AnimationCacheEnabled", typeof(bool), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetAnimationCacheEnabled), new global::Uno.UI.DataBinding.PropertySetterHandler(SetAnimationCacheEnabled));

@@ -22,8 +22,7 @@ namespace CodeNames.Uno.Droid
 		/// </summary>
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
-			var building = parent ?? new global::Uno.UI.DataBinding.BindableType(186, typeof(global::Android.Views.View));
-			var res = building;
+			var res = parent ?? new global::Uno.UI.DataBinding.BindableType(186, typeof(global::Android.Views.View));
 			res.AddProperty("AccessibilityClassName", typeof(global::Java.Lang.ICharSequence), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetAccessibilityClassName), null);
 			res.AddProperty("AccessibilityHeading", typeof(bool), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetAccessibilityHeading), new global::Uno.UI.DataBinding.PropertySetterHandler(SetAccessibilityHeading));
 			res.AddProperty("AccessibilityLiveRegion", typeof(global::Android.Views.AccessibilityLiveRegion), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetAccessibilityLiveRegion), new global::Uno.UI.DataBinding.PropertySetterHandler(SetAccessibilityLiveRegion));

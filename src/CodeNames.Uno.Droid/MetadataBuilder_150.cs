@@ -22,8 +22,7 @@ namespace CodeNames.Uno.Droid
 		/// </summary>
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
-			var building = parent ?? new global::Uno.UI.DataBinding.BindableType(197, typeof(global::Android.Widget.ImageView));
-			var res = building;
+			var res = parent ?? new global::Uno.UI.DataBinding.BindableType(197, typeof(global::Android.Widget.ImageView));
 			global::CodeNames.Uno.Droid.MetadataBuilder_032.Build(res);
 			res.AddProperty("AdjustViewBounds", typeof(bool), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetAdjustViewBounds), new global::Uno.UI.DataBinding.PropertySetterHandler(SetAdjustViewBounds));
 			res.AddProperty("BaselineAlignBottom", typeof(bool), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetBaselineAlignBottom), new global::Uno.UI.DataBinding.PropertySetterHandler(SetBaselineAlignBottom));

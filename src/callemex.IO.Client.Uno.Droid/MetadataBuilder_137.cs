@@ -22,8 +22,7 @@ namespace CodeNames.Uno.Droid
 		/// </summary>
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
-			var building = parent ?? new global::Uno.UI.DataBinding.BindableType(283, typeof(global::Android.Widget.TextView));
-			var res = building;
+			var res = parent ?? new global::Uno.UI.DataBinding.BindableType(283, typeof(global::Android.Widget.TextView));
 			global::CodeNames.Uno.Droid.MetadataBuilder_032.Build(res);
 			res.AddProperty("AutoLinkMask", typeof(global::Android.Text.Util.MatchOptions), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetAutoLinkMask), new global::Uno.UI.DataBinding.PropertySetterHandler(SetAutoLinkMask));
 			res.AddProperty("AutoSizeMaxTextSize", typeof(int), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetAutoSizeMaxTextSize), null);

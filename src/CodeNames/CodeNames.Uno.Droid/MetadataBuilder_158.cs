@@ -22,8 +22,7 @@ namespace CodeNames.Uno.Droid
 		/// </summary>
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
-			var building = parent ?? new global::Uno.UI.DataBinding.BindableType(241, typeof(global::Android.Widget.ListView));
-			var res = building;
+			var res = parent ?? new global::Uno.UI.DataBinding.BindableType(241, typeof(global::Android.Widget.ListView));
 			global::CodeNames.Uno.Droid.MetadataBuilder_159.Build(res);
 			res.AddProperty("Divider", typeof(global::Android.Graphics.Drawables.Drawable), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetDivider), new global::Uno.UI.DataBinding.PropertySetterHandler(SetDivider));
 			res.AddProperty("DividerHeight", typeof(int), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetDividerHeight), new global::Uno.UI.DataBinding.PropertySetterHandler(SetDividerHeight));

@@ -22,8 +22,7 @@ namespace CodeNames.Uno.Droid
 		/// </summary>
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
-			var building = parent ?? new global::Uno.UI.DataBinding.BindableType(222, typeof(global::Uno.UI.Controls.Legacy.TwoWayView));
-			var res = building;
+			var res = parent ?? new global::Uno.UI.DataBinding.BindableType(222, typeof(global::Uno.UI.Controls.Legacy.TwoWayView));
 			global::CodeNames.Uno.Droid.MetadataBuilder_031.Build(res);
 			res.AddProperty("CheckedItemCount", typeof(int), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetCheckedItemCount), null);
 			res.AddProperty("CheckedItemPosition", typeof(int), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetCheckedItemPosition), null);

@@ -22,8 +22,7 @@ namespace CodeNames.Uno.Droid
 		/// </summary>
 		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
 		{
-			var building = parent ?? new global::Uno.UI.DataBinding.BindableType(204, typeof(global::Android.Support.V4.Widget.DrawerLayout));
-			var res = building;
+			var res = parent ?? new global::Uno.UI.DataBinding.BindableType(204, typeof(global::Android.Support.V4.Widget.DrawerLayout));
 			global::CodeNames.Uno.Droid.MetadataBuilder_031.Build(res);
 			res.AddProperty("DrawerElevation", typeof(float), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetDrawerElevation), new global::Uno.UI.DataBinding.PropertySetterHandler(SetDrawerElevation));
 			res.AddProperty("StatusBarBackgroundDrawable", typeof(global::Android.Graphics.Drawables.Drawable), new global::Uno.UI.DataBinding.PropertyGetterHandler(GetStatusBarBackgroundDrawable), null);
