@@ -86,9 +86,7 @@ namespace CodeNames.Uno.Droid
 		{
 			if(value != null)
 			{
-var target = ((global::Windows.UI.Xaml.Controls.NativePagedView)instance);
-var newValue = (int?)value;
-target.RenderPhase = newValue;
+				((global::Windows.UI.Xaml.Controls.NativePagedView)instance).RenderPhase = (int?)value;
 			}
 		}
 
